@@ -1,0 +1,22 @@
+#pragma warning disable 1591
+namespace Presentation {
+	
+	
+	/// <summary>
+	///  Designer-generated class for accessing Android resources. NEVER EDIT THIS FILE DIRECTLY.
+	/// </summary>
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
+	public partial class Resource {
+		
+		public partial class String {
+			
+			static String() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private String() {
+			}
+		}
+	}
+}
+#pragma warning restore 1591
