@@ -1,17 +1,18 @@
 namespace MelveDex.Domain.EFT
 {
 	/// <summary>
-	/// The outcome of an EFT transaction as the plug-in reports it to the engine.
+	/// The outcome of an EFT transaction as the plug-in reports it to the engine. Until the plug-in
+	/// fills it in from a result, it reads as failed and of no known type.
 	/// </summary>
 	public class TransactionResponse
 	{
 		public AmountBreakdown AmountBreakdown { get; set; } = new AmountBreakdown();
 		public TransactionIds Ids { get; set; } = new TransactionIds();
-		public AuthorizationStatus AuthorizationStatus { get; set; }
-		public ResultCode ResultCode { get; set; }
+		public AuthorizationStatus AuthorizationStatus { get; set; } = AuthorizationStatus.Failed;
+		public ResultCode ResultCode { get; set; } = ResultCode.Failure;
 		public string EftMessage { get; set; }
 		public CardDetails CardDetails { get; set; }
-		public TransactionType TransactionType { get; set; }
+		public TransactionType TransactionType { get; set; } = TransactionType.Other;
 		public EFTVerificationMethod VerificationMethod { get; set; }
 		public Receipt CustomerReceipt { get; set; }
 		public Receipt MerchantReceipt { get; set; }
