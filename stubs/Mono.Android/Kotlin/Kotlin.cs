@@ -48,6 +48,10 @@ namespace Kotlin.Jvm.Internal
 
 namespace Kotlin.Jvm.Functions
 {
+	/// <summary>The Java side of the Kotlin function interfaces, for Java-side classes that implement them.</summary>
+	[JavaClass ("kotlin/jvm/functions/Function0")] public interface KotlinFunction0 { object invoke (); }
+	[JavaClass ("kotlin/jvm/functions/Function1")] public interface KotlinFunction1 { object invoke (object p0); }
+
 	[Register ("kotlin/jvm/functions/Function0", "", "Kotlin.Jvm.Functions.IFunction0Invoker")]
 	public interface IFunction0 : IFunction
 	{

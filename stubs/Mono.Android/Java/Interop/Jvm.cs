@@ -538,6 +538,11 @@ namespace Java.Interop
 			if (p != null) return p.GetValue (target);
 			if (target is JObject o)
 				return o.Fields.TryGetValue (name, out var v) ? v : null;
+			// A stand-in may serve a family of static fields (an enum's constants) by name.
+			var served = target == null ? type.GetMethod ("StaticField", BindingFlags.Public | BindingFlags.Static, null, new [] { typeof (string) }, null) : null;
+			var value = served?.Invoke (null, new object [] { name });
+			if (value != null)
+				return value;
 			throw new Java.Lang.NoSuchFieldError (javaClass + "." + name);
 		}
 

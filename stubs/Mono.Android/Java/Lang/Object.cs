@@ -214,9 +214,9 @@ namespace Java.Lang
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 		IntPtr handle;
-		public Throwable () { }
-		public Throwable (string message) : base (message) { }
-		public Throwable (string message, System.Exception cause) : base (message, cause) { }
+		public Throwable () : this (null) { }
+		public Throwable (string message) : base (message) { handle = Jvm.NewRef (new JavaThrowable (JNIEnv.GetJniName (GetType ()), message), true); }
+		public Throwable (string message, System.Exception cause) : base (message, cause) { handle = Jvm.NewRef (new JavaThrowable (JNIEnv.GetJniName (GetType ()), message), true); }
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (Jvm.Target (handle)?.ToString ()) { this.handle = handle; }
 		public IntPtr Handle => handle;
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
@@ -244,7 +244,19 @@ namespace Java.Lang
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
+	/// <summary>The Java side of a throwable: its class and message.</summary>
+	[JavaClass ("java/lang/Throwable")]
+	public sealed class JavaThrowable : JObject
+	{
+		readonly string message;
+		public JavaThrowable (string className, string message) : base (className) { this.message = message; }
+		public string getMessage () => message;
+		public override string toString () => ClassName.Replace ('/', '.') + (message == null ? "" : ": " + message);
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
 	public class IllegalArgumentException : RuntimeException { public IllegalArgumentException (string message) : base (message) { } }
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
 	public class IllegalStateException : RuntimeException { public IllegalStateException (string message) : base (message) { } }
 	public class NullPointerException : RuntimeException { public NullPointerException (string message) : base (message) { } }
 	public class UnsupportedOperationException : RuntimeException { public UnsupportedOperationException (string message) : base (message) { } }

@@ -2,6 +2,7 @@
 // each, its Java side, built on .NET's globalization data.
 using System;
 using System.Globalization;
+using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
 using Java.Interop;
@@ -46,46 +47,83 @@ namespace Java.Util
 		public string CurrencyCode => ((JdkCurrency) Jvm.Target (Handle)).getCurrencyCode ();
 		public int DefaultFractionDigits => ((JdkCurrency) Jvm.Target (Handle)).getDefaultFractionDigits ();
 		public string Symbol => ((JdkCurrency) Jvm.Target (Handle)).getSymbol ();
+		public int NumericCode => ((JdkCurrency) Jvm.Target (Handle)).getNumericCode ();
 		public string DisplayName => ((JdkCurrency) Jvm.Target (Handle)).getDisplayName ();
 	}
 
-	/// <summary>java.util.Currency from .NET's region data (ISO 4217 code, symbol, English name, minor digits).</summary>
+	/// <summary>java.util.Currency: ISO 4217 data (currency.data); symbol and locale from .NET's region data.</summary>
 	[JavaClass ("java/util/Currency")]
 	public sealed class JdkCurrency : JObject
 	{
-		static readonly System.Collections.Generic.Dictionary<string, JdkCurrency> all = new System.Collections.Generic.Dictionary<string, JdkCurrency> ();
-		readonly string code;
-		readonly RegionInfo region;
-		readonly CultureInfo culture;
+		static Dictionary<string, JdkCurrency> all;
+		readonly string code, name;
+		readonly int numeric, digits;
+		CultureInfo culture;
+		bool cultureKnown;
 
-		JdkCurrency (string code, RegionInfo region, CultureInfo culture) { this.code = code; this.region = region; this.culture = culture; }
+		JdkCurrency (string code, int numeric, int digits, string name) { this.code = code; this.numeric = numeric; this.digits = digits; this.name = name; }
+
+		static Dictionary<string, JdkCurrency> All {
+			get {
+				lock (typeof (JdkCurrency)) {
+					if (all != null)
+						return all;
+					var map = new Dictionary<string, JdkCurrency> ();
+					using (var reader = new System.IO.StreamReader (typeof (JdkCurrency).Assembly.GetManifestResourceStream ("currency.data"))) {
+						string line;
+						while ((line = reader.ReadLine ()) != null) {
+							if (line.StartsWith ("#"))
+								continue;
+							var f = line.Split (' ', 4);
+							map [f [0]] = new JdkCurrency (f [0], int.Parse (f [1]), int.Parse (f [2]), f [3]);
+						}
+					}
+					return all = map;
+				}
+			}
+		}
 
 		public static JdkCurrency getInstance (string currencyCode)
 		{
 			if (currencyCode == null)
 				throw new Java.Lang.NullPointerException ("currencyCode");
-			lock (all) {
-				if (all.TryGetValue (currencyCode, out var c))
-					return c;
-				foreach (var ci in CultureInfo.GetCultures (CultureTypes.SpecificCultures)) {
-					RegionInfo r;
-					try { r = new RegionInfo (ci.Name); } catch (ArgumentException) { continue; }
-					if (r.ISOCurrencySymbol == currencyCode)
-						return all [currencyCode] = new JdkCurrency (currencyCode, r, ci);
-				}
-			}
-			throw new Java.Lang.IllegalArgumentException ("Unsupported ISO 4217 currency code: " + currencyCode);
+			if (!All.TryGetValue (currencyCode, out var c))
+				throw new Java.Lang.IllegalArgumentException ("Unsupported ISO 4217 currency code: " + currencyCode);
+			return c;
 		}
 
+		public static List<object> getAvailableCurrencies () => All.Values.Cast<object> ().ToList ();
+
 		public string getCurrencyCode () => code;
-		public int getDefaultFractionDigits () => culture.NumberFormat.CurrencyDecimalDigits;
-		public string getSymbol () => region.CurrencySymbol;
-		public string getSymbol (JdkLocale locale) => locale?.getCountry () == region.TwoLetterISORegionName ? region.CurrencySymbol : code;
-		public string getDisplayName () => region.CurrencyEnglishName;
-		public CultureInfo Culture => culture;
+		public int getNumericCode () => numeric;
+		public int getDefaultFractionDigits () => digits;
+		public string getDisplayName () => name;
+		public string getSymbol () => Culture == null ? code : new RegionInfo (Culture.Name).CurrencySymbol;
+		public string getSymbol (JdkLocale locale) => Culture != null && locale?.getCountry () == new RegionInfo (Culture.Name).TwoLetterISORegionName ? getSymbol () : code;
+
+		/// <summary>The culture of a country that uses the currency (an English one where there is one), or null.</summary>
+		public CultureInfo Culture {
+			get {
+				if (!cultureKnown) {
+					culture = Regions ().OrderBy (ci => ci.TwoLetterISOLanguageName == "en" ? 0 : 1).FirstOrDefault ();
+					cultureKnown = true;
+				}
+				return culture;
+			}
+		}
+
+		/// <summary>The specific cultures whose country uses the currency.</summary>
+		public IEnumerable<CultureInfo> Regions ()
+		{
+			foreach (var ci in CultureInfo.GetCultures (CultureTypes.SpecificCultures)) {
+				RegionInfo r;
+				try { r = new RegionInfo (ci.Name); } catch (ArgumentException) { continue; }
+				if (r.ISOCurrencySymbol == code)
+					yield return ci;
+			}
+		}
+
 		public override string toString () => code;
-		public override bool equals (object other) => other is JdkCurrency c && c.code == code;
-		public override int hashCode () => code.GetHashCode ();
 	}
 
 	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
@@ -165,7 +203,7 @@ namespace Java.Text
 		{
 			currency = value;
 			info.CurrencySymbol = value.getSymbol ();
-			info.CurrencyDecimalDigits = value.getDefaultFractionDigits ();
+			info.CurrencyDecimalDigits = Math.Max (0, value.getDefaultFractionDigits ());
 		}
 		public void setMinimumFractionDigits (int digits) { info.CurrencyDecimalDigits = info.NumberDecimalDigits = digits; }
 		public void setMaximumFractionDigits (int digits) { info.CurrencyDecimalDigits = info.NumberDecimalDigits = digits; }
