@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using MelriVik.Omni.Domain.DataModel.Base.Retail;
+
+namespace MelriVik.Mobile.POS.Core.Domain.Items
+{
+    public interface IBarcodeMaskRepository
+    {
+        List<BarcodeMask> GetAll();
+    }
+}
