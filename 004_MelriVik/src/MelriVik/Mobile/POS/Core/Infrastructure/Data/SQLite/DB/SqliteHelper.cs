@@ -27,6 +27,18 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB
             return connection;
         }
 
+        /// <summary>
+        /// Runs the CreateTables script on the database file; tables that exist already are kept.
+        /// </summary>
+        public static void CreateDatabase()
+        {
+            using (var connection = DatabaseConnection())
+            using (var command = new SqliteCommand(Scripts.CreateDB.CreateTables.SqlStatements(), connection))
+            {
+                command.ExecuteNonQuery();
+            }
+        }
+
         public static void CloseDBConnection(SqliteConnection connection)
         {
             connection.Close();

@@ -40,8 +40,8 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
 		}
 
         /// <summary>
-        /// This updates the ITEM table, not REPLICATIONSTATUS. It sets STATE to 'U', blanks the key
-        /// and thread columns, and zeroes the record count on every row.
+        /// Sets STATE to 'U', blanks the key and thread columns, and zeroes the record count on every
+        /// row of REPLICATIONSTATUS.
         /// </summary>
         public void ClearAll()
         {
@@ -49,7 +49,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
             {
                 conn.Open();
 
-                using (var cmd = new SqliteCommand("update ITEM set STATE ='U', LASTKEY = '', MAXKEY = '', THREADID = '', RECORDCOUNT = 0", conn))
+                using (var cmd = new SqliteCommand("update REPLICATIONSTATUS set STATE ='U', LASTKEY = '', MAXKEY = '', THREADID = '', RECORDCOUNT = 0", conn))
                 {
                     cmd.ExecuteNonQuery();
                 }
