@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using Android.Runtime;
-using Com.Google.Zxing;
 using Java.Interop;
 using Java.Lang;
 using Java.Util;

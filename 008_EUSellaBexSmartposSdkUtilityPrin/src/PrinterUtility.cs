@@ -13,7 +13,7 @@ namespace EU.SellaBex.Smartpos.Sdk.Utility.Printer
     /// reaches this Java class's own method.
     /// </summary>
     [Register("eu/zennoto/lab/smartpos/sdk/utility/printer/PrinterUtility", DoNotGenerateAcw = true)]
-    public sealed class PrinterUtility : Java.Lang.Object
+    public sealed unsafe class PrinterUtility : Java.Lang.Object
     {
 
         /// <summary>

@@ -64,7 +64,7 @@ public sealed class UnsupportedDeviceException : global::Java.Lang.RuntimeExcept
 	{
 		// A non-zero handle means a Java object is already bound. Creating another here would
 		// leave two Java objects for one peer.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		try {

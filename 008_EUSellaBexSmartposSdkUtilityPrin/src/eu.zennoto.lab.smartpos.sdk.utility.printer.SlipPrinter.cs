@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace EU.SellaBex.Smartpos.Sdk.Utility.Printer
 {
+#if SLIPPRINTER_REPEAT // repeats the public ISlipPrinter of EU.SellaBex.Smartpos.Sdk.Utility.Printer.SlipPrinter.cs; only ISlipPrinterInvoker below is built
 	// Metadata.xml XPath interface reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/interface[@name='SlipPrinter']"
 	[Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/SlipPrinter", "", "EU.SellaBex.Smartpos.Sdk.Utility.Printer.ISlipPrinterInvoker")]
 	internal partial interface ISlipPrinter : global::Java.Interop.IJavaPeerable {
@@ -181,6 +182,7 @@ namespace EU.SellaBex.Smartpos.Sdk.Utility.Printer
 		void PrintReversalSlip ();
 		
 	}
+#endif
 	
 	/// <summary>
 	/// No Java callable wrapper is emitted for this type: it only wraps Java objects that already

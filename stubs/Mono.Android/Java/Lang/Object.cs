@@ -219,6 +219,7 @@ namespace Java.Lang
 		public Throwable (string message, System.Exception cause) : base (message, cause) { handle = Jvm.NewRef (new JavaThrowable (JNIEnv.GetJniName (GetType ()), message), true); }
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (Jvm.Target (handle)?.ToString ()) { this.handle = handle; }
 		public IntPtr Handle => handle;
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) => handle = value;
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
