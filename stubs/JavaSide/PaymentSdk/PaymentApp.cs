@@ -1,0 +1,46 @@
+// Stand-in for the payment app on the terminal: answers a payment or refund request, or reverses a payment, with a
+// result built from the request (approved unless the caller asks for "declined" or "cancelled"), with card data in
+// its aux values and receipt lines.
+using System.Collections.Generic;
+using Java.Interop;
+
+namespace JavaSide.PaymentSdk
+{
+	public static class PaymentApp
+	{
+		static Dictionary<object, object> Aux (PaymentData request, string type) => new Dictionary<object, object> (request.aux) {
+			["receipt"] = new AuxMap (new Dictionary<object, object> { ["PAN"] = new AuxString ("************4242"), ["expiry"] = new AuxString ("12/29"), ["applicationLabel"] = new AuxString ("VISA") }),
+			["raw"] = new AuxMap (new Dictionary<object, object> { ["type"] = new AuxString (type), ["is_contactless"] = new AuxBoolean (true), ["is_signature_required"] = new AuxBoolean (type == "refund") }),
+		};
+
+		static List<object> Receipt (string outcome) => new List<object> {
+			new ReceiptSlipLine ("VISA CONTACTLESS", null, true, true), new ReceiptSlipLine ("Card", "************4242", false, false),
+			new ReceiptSlipLine ("AID", "A0000000031010", false, false), new ReceiptSlipLine (outcome.ToUpperInvariant (), null, true, true),
+		};
+
+		/// <summary>The result of a PaymentData or RefundData request.</summary>
+		public static object Answer (object request, string outcome = "approved")
+		{
+			var method = outcome == "cancelled" ? TargetMethod.CANCELLED : TargetMethod.CARD;
+			if (request is RefundData refund) {
+				var r = new RefundResult ();
+				r.Fill (refund, outcome == "declined" ? RefundStatus.DECLINED : outcome == "cancelled" ? RefundStatus.CANCELLED : RefundStatus.REFUNDED, method, Aux (refund, "refund"), Receipt (outcome));
+				return r;
+			}
+			if (request is PaymentData payment) {
+				var p = new PaymentResult ();
+				p.Fill (payment, outcome == "declined" ? PaymentStatus.DECLINED : outcome == "cancelled" ? PaymentStatus.CANCELLED : PaymentStatus.PAYED, method, Aux (payment, "sale"), Receipt (outcome));
+				return p;
+			}
+			throw new Java.Lang.IllegalArgumentException ("not a request: " + Jvm.ClassNameOf (request));
+		}
+
+		/// <summary>The reversal of a payment.</summary>
+		public static object Reverse (PaymentData payment)
+		{
+			var v = new ReversalResult ();
+			v.Fill (payment, RefundStatus.REFUNDED, TargetMethod.CARD, Aux (payment, "reversal"), Receipt ("reversed"));
+			return v;
+		}
+	}
+}
