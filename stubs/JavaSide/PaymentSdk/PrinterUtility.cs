@@ -171,7 +171,9 @@ namespace JavaSide.PaymentSdk.Printing
 			return (minor / System.Math.Pow (10, digits)).ToString ("N" + digits, (locale ?? JdkLocale.Default).Culture) + " " + currency;
 		}
 
-		internal static bool SignatureWanted (Dictionary<object, object> aux) => aux.TryGetValue ("is_signature_required", out var v) && v is AuxBoolean b && b.getValue ();
+		/// <summary>Whether the card data the payment app put under "raw" asks for a signature.</summary>
+		internal static bool SignatureWanted (Dictionary<object, object> aux) =>
+			aux.TryGetValue ("raw", out var raw) && raw is AuxMap m && m.getValue ().TryGetValue ("is_signature_required", out var v) && v is AuxBoolean b && b.getValue ();
 	}
 
 	/// <summary>SlipPrinter: the slips of one result as text, or printed through a PrinterUtility.</summary>
