@@ -44,7 +44,7 @@ namespace IO.Softpay.Client.Domain
 
 	public static class TransactionStates
 	{
-		public static readonly ITransactionState Completed = new Kind ("Completed"), Failed = new Kind ("Failed"), Cancelled = new Kind ("Cancelled");
+		public static readonly ITransactionState Completed = new Kind ("Completed"), Failed = new Kind ("Failed");
 	}
 
 	public static class TransactionTypes
