@@ -19,7 +19,12 @@ namespace Start
 				Console.Error.WriteLine ("usage: Start <" + string.Join ("|", commands.Keys.OrderBy (k => k)) + "> args...");
 				return 2;
 			}
-			return (int) type.GetMethod ("Run").Invoke (null, new object[] { args.Skip (1).ToArray () });
+			try {
+				return (int) type.GetMethod ("Run").Invoke (null, new object[] { args.Skip (1).ToArray () });
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				Console.Error.WriteLine ("error: " + e.InnerException.GetType ().FullName + ": " + e.InnerException.Message);
+				return 1;
+			}
 		}
 	}
 }
