@@ -6,7 +6,6 @@ namespace Presentation {
     /// <summary>
     ///  Aapt-generated resources.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
     public partial class Resource {
         
         public partial class Attribute {

@@ -6,7 +6,6 @@ namespace Presentation {
 	/// <summary>
 	///  Fast access to Android application resources
 	/// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
 	public partial class Resource {
 		
 		public partial class Color {

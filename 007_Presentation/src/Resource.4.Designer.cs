@@ -5,7 +5,6 @@ namespace Presentation {
 	/// <summary>
 	///  Designer-generated class for accessing Android resources. NEVER EDIT THIS FILE DIRECTLY.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
 	public partial class Resource {
 		
 		public partial class String {
