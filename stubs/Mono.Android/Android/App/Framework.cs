@@ -1,5 +1,5 @@
-// Stand-in for the Android framework classes the project's files use (context, preferences, activities and
-// their windows, intents, log): the managed peers and, beside each, its Java side.
+// Stand-in for the Android framework classes the project's files use (context, preferences and their default file,
+// application, log): the managed peers and, beside each, its Java side.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -143,6 +143,16 @@ namespace Android.App
 	public sealed class JdkApplication : Android.Content.JdkContext
 	{
 		public static readonly JdkApplication Instance = new JdkApplication ();
+	}
+}
+
+namespace Android.Preferences
+{
+	public static class PreferenceManager
+	{
+		/// <summary>The app's default preferences file (its package name + "_preferences").</summary>
+		public static Android.Content.ISharedPreferences GetDefaultSharedPreferences (Android.Content.Context context) =>
+			context.GetSharedPreferences (context.PackageName + "_preferences", Android.Content.FileCreationMode.Private);
 	}
 }
 
