@@ -126,7 +126,7 @@ namespace Android.App
 		public void onCreate (JdkBundle savedInstanceState) => state = "created";
 		public void onResume () => state = "resumed";
 		public void onPause () => state = "paused";
-		public void startActivity (JdkIntent intent) => ActivityHost.Start (new JdkIntent (intent));
+		public void startActivity (JdkIntent intent) => ActivityHost.Start (new JdkIntent (intent), false);
 		public void finish () => finishing = true;
 		public bool isFinishing () => finishing;
 	}
@@ -136,7 +136,8 @@ namespace Android.App
 	/// Start resolves an intent to one of them (its component, else a matching filter; implicit intents carry
 	/// CATEGORY_DEFAULT, MAIN/LAUNCHER finds the MainLauncher), pauses the foreground activity, creates the new one
 	/// with the intent, runs onCreate and, unless it finished, onResume. An activity started from an activity's
-	/// lifecycle is created after that call returns.
+	/// lifecycle is created after that call returns. An intent from outside the app (Start) reaches only exported
+	/// activities (Exported, or the MainLauncher).
 	/// </summary>
 	public static class ActivityHost
 	{
@@ -160,11 +161,13 @@ namespace Android.App
 		public static List<JdkActivity> Start (Intent intent) => Start ((JdkIntent) Bundle.Java (intent));
 
 		/// <summary>Delivers an intent; gives the activities created, in order (the one it named first).</summary>
-		public static List<JdkActivity> Start (JdkIntent intent)
+		public static List<JdkActivity> Start (JdkIntent intent) => Start (intent, true);
+
+		internal static List<JdkActivity> Start (JdkIntent intent, bool external)
 		{
 			var created = new List<JdkActivity> ();
 			lock (pending) {
-				pending.Enqueue (new KeyValuePair<Type, JdkIntent> (Resolve (intent), intent));
+				pending.Enqueue (new KeyValuePair<Type, JdkIntent> (Resolve (intent, external), intent));
 				if (delivering)
 					return created;
 				delivering = true;
@@ -179,10 +182,11 @@ namespace Android.App
 			return created;
 		}
 
-		static Type Resolve (JdkIntent intent)
+		static Type Resolve (JdkIntent intent, bool external)
 		{
 			lock (activities) {
-				var type = intent.component != null ? activities.FirstOrDefault (t => ClassName (t) == intent.component) : activities.FirstOrDefault (t => Matches (t, intent));
+				var type = activities.FirstOrDefault (t => (!external || t.GetCustomAttribute<ActivityAttribute> ().Exported || t.GetCustomAttribute<ActivityAttribute> ().MainLauncher)
+					&& (intent.component != null ? ClassName (t) == intent.component : Matches (t, intent)));
 				return type ?? throw new ActivityNotFoundException ("No Activity found to handle " + intent.toString ());
 			}
 		}
