@@ -57,7 +57,7 @@ namespace Java.Interop
 	{
 		sealed class Ref { public object Target; public bool Global; }
 
-		static readonly object gate = new object ();
+		static readonly object gate = new object (), scanGate = new object ();
 		static readonly Dictionary<IntPtr, Ref> handles = new Dictionary<IntPtr, Ref> ();
 		static long next = 0x1000;
 		static readonly Dictionary<string, Type> standIns = new Dictionary<string, Type> ();
@@ -154,11 +154,13 @@ namespace Java.Interop
 		static T Find<T> (Dictionary<string, T> map, string name) where T : class
 		{
 			lock (gate) if (map.TryGetValue (name, out var v)) return v;
-			ScanAll ();
-			lock (gate) if (map.TryGetValue (name, out var v)) return v;
-			LoadAll ();
-			ScanAll ();
-			lock (gate) return map.TryGetValue (name, out var v) ? v : null;
+			lock (scanGate) {
+				ScanAll ();
+				lock (gate) if (map.TryGetValue (name, out var v)) return v;
+				LoadAll ();
+				ScanAll ();
+				lock (gate) return map.TryGetValue (name, out var v) ? v : null;
+			}
 		}
 
 		/// <summary>The stand-in class that serves a Java class, or null.</summary>
@@ -503,7 +505,7 @@ namespace Java.Interop
 		static Type FindType (string assemblyQualified)
 		{
 			var name = assemblyQualified.Split (',') [0].Trim ();
-			LoadAll ();
+			lock (scanGate) LoadAll ();
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
 				var t = a.GetType (name, false);
 				if (t != null) return t;
