@@ -13,28 +13,28 @@ namespace IXTAREX
 			/// The "()B" return is a signed Java byte, surfaced as sbyte; a return value outside
 			/// -128..127 cannot be expressed here.
 			/// </summary>
-			[Register ("eventForcedAcceptance", "()B", "GetEventForcedAcceptanceHandler:IXTAREX.CtEMV/IEventForcedAcceptanceInvoker, PrinterCastles")]
+			[Register ("eventForcedAcceptance", "()B", "GetEventForcedAcceptanceHandler:IXTAREX.CtEMV/IEventForcedAcceptanceInvoker, MitaNex")]
 			sbyte EventForcedAcceptance ();
 		}
 
 		[Register ("IXTAREX/CtEMV$IEventGetPINDone", "", "IXTAREX.CtEMV/IEventGetPINDoneInvoker")]
 		public partial interface IEventGetPINDone : IEMVSpecialEvent, IJavaObject, IDisposable, IJavaPeerable
 		{
-			[Register ("eventGetPINDone", "()I", "GetEventGetPINDoneHandler:IXTAREX.CtEMV/IEventGetPINDoneInvoker, PrinterCastles")]
+			[Register ("eventGetPINDone", "()I", "GetEventGetPINDoneHandler:IXTAREX.CtEMV/IEventGetPINDoneInvoker, MitaNex")]
 			int EventGetPINDone ();
 		}
 
 		[Register ("IXTAREX/CtEMV$IEventOfflinePINVerifyResult", "", "IXTAREX.CtEMV/IEventOfflinePINVerifyResultInvoker")]
 		public partial interface IEventOfflinePINVerifyResult : IEMVSpecialEvent, IJavaObject, IDisposable, IJavaPeerable
 		{
-			[Register ("eventOfflinePINVerifyResult", "(I)I", "GetEventOfflinePINVerifyResult_IHandler:IXTAREX.CtEMV/IEventOfflinePINVerifyResultInvoker, PrinterCastles")]
+			[Register ("eventOfflinePINVerifyResult", "(I)I", "GetEventOfflinePINVerifyResult_IHandler:IXTAREX.CtEMV/IEventOfflinePINVerifyResultInvoker, MitaNex")]
 			int EventOfflinePINVerifyResult (int p0);
 		}
 
 		[Register ("IXTAREX/CtEMV$IEventOfflinePinBlockGet", "", "IXTAREX.CtEMV/IEventOfflinePinBlockGetInvoker")]
 		public partial interface IEventOfflinePinBlockGet : IEMVSpecialEvent, IJavaObject, IDisposable, IJavaPeerable
 		{
-			[Register ("eventOfflinePinBlockGet", "()I", "GetEventOfflinePinBlockGetHandler:IXTAREX.CtEMV/IEventOfflinePinBlockGetInvoker, PrinterCastles")]
+			[Register ("eventOfflinePinBlockGet", "()I", "GetEventOfflinePinBlockGetHandler:IXTAREX.CtEMV/IEventOfflinePinBlockGetInvoker, MitaNex")]
 			int EventOfflinePinBlockGet ();
 		}
 
@@ -42,10 +42,10 @@ namespace IXTAREX
 		public partial interface IEventOnlinePinBlockGet : IEMVSpecialEvent, IJavaObject, IDisposable, IJavaPeerable
 		{
 			/// <summary>
-			/// The connector string names the invoker type and the PrinterCastles assembly;
+			/// The connector string names the invoker type and the MitaNex assembly;
 			/// renaming either without updating this string breaks dispatch from Java.
 			/// </summary>
-			[Register ("eventOnlinePinBlockGet", "(LCTOS/emv/EMVOnlinePinData;)I", "GetEventOnlinePinBlockGet_LCTOS_emv_EMVOnlinePinData_Handler:IXTAREX.CtEMV/IEventOnlinePinBlockGetInvoker, PrinterCastles")]
+			[Register ("eventOnlinePinBlockGet", "(LCTOS/emv/EMVOnlinePinData;)I", "GetEventOnlinePinBlockGet_LCTOS_emv_EMVOnlinePinData_Handler:IXTAREX.CtEMV/IEventOnlinePinBlockGetInvoker, MitaNex")]
 			int EventOnlinePinBlockGet (global::IXTAREX.Emv.EMVOnlinePinData p0);
 		}
 
@@ -57,7 +57,7 @@ namespace IXTAREX
 			/// the int travels separately from the array, so a handler should not read more bytes
 			/// than the array holds.
 			/// </summary>
-			[Register ("eventOutputCardApdu", "([BI[BI)V", "GetEventOutputCardApdu_arrayBIarrayBIHandler:IXTAREX.CtEMV/IEventOutputCardApduInvoker, PrinterCastles")]
+			[Register ("eventOutputCardApdu", "([BI[BI)V", "GetEventOutputCardApdu_arrayBIarrayBIHandler:IXTAREX.CtEMV/IEventOutputCardApduInvoker, MitaNex")]
 			void EventOutputCardApdu (byte[] p0, int p1, byte[] p2, int p3);
 		}
 
@@ -68,7 +68,7 @@ namespace IXTAREX
 			/// Returns a Java byte as sbyte; the kernel reads only this byte, so a wider result
 			/// would need a different signature on the Java side.
 			/// </summary>
-			[Register ("eventPINBypass", "()B", "GetEventPINBypassHandler:IXTAREX.CtEMV/IEventPINBypassInvoker, PrinterCastles")]
+			[Register ("eventPINBypass", "()B", "GetEventPINBypassHandler:IXTAREX.CtEMV/IEventPINBypassInvoker, MitaNex")]
 			sbyte EventPINBypass ();
 		}
 
@@ -79,21 +79,21 @@ namespace IXTAREX
 			/// "(SI)" maps a Java short to C# short and a Java int to int; argument order must
 			/// match the signature exactly.
 			/// </summary>
-			[Register ("eventPINOtherKeys", "(SI)I", "GetEventPINOtherKeys_SIHandler:IXTAREX.CtEMV/IEventPINOtherKeysInvoker, PrinterCastles")]
+			[Register ("eventPINOtherKeys", "(SI)I", "GetEventPINOtherKeys_SIHandler:IXTAREX.CtEMV/IEventPINOtherKeysInvoker, MitaNex")]
 			int EventPINOtherKeys (short p0, int p1);
 		}
 
 		[Register ("IXTAREX/CtEMV$IEventPINPadInfo", "", "IXTAREX.CtEMV/IEventPINPadInfoInvoker")]
 		public partial interface IEventPINPadInfo : IEMVSpecialEvent, IJavaObject, IDisposable, IJavaPeerable
 		{
-			[Register ("eventPINPadInfo", "(II)I", "GetEventPINPadInfo_IIHandler:IXTAREX.CtEMV/IEventPINPadInfoInvoker, PrinterCastles")]
+			[Register ("eventPINPadInfo", "(II)I", "GetEventPINPadInfo_IIHandler:IXTAREX.CtEMV/IEventPINPadInfoInvoker, MitaNex")]
 			int EventPINPadInfo (int p0, int p1);
 		}
 
 		[Register ("IXTAREX/CtEMV$IEventShowVirtualPIN", "", "IXTAREX.CtEMV/IEventShowVirtualPINInvoker")]
 		public partial interface IEventShowVirtualPIN : IEMVSpecialEvent, IJavaObject, IDisposable, IJavaPeerable
 		{
-			[Register ("eventShowVirtualPIN", "()LCTOS/emv/EMVVirtualPINPara;", "GetEventShowVirtualPINHandler:IXTAREX.CtEMV/IEventShowVirtualPINInvoker, PrinterCastles")]
+			[Register ("eventShowVirtualPIN", "()LCTOS/emv/EMVVirtualPINPara;", "GetEventShowVirtualPINHandler:IXTAREX.CtEMV/IEventShowVirtualPINInvoker, MitaNex")]
 			global::IXTAREX.Emv.EMVVirtualPINPara EventShowVirtualPIN ();
 		}
 
@@ -105,7 +105,7 @@ namespace IXTAREX
 			/// each inner array may differ in length, so readers must not assume a rectangular
 			/// layout.
 			/// </summary>
-			[Register ("eventShowVirtualPINEx", "()[[I", "GetEventShowVirtualPINExHandler:IXTAREX.CtEMV/IEventShowVirtualPINExInvoker, PrinterCastles")]
+			[Register ("eventShowVirtualPINEx", "()[[I", "GetEventShowVirtualPINExHandler:IXTAREX.CtEMV/IEventShowVirtualPINExInvoker, MitaNex")]
 			int[][] EventShowVirtualPINEx ();
 		}
 
@@ -116,7 +116,7 @@ namespace IXTAREX
 			/// Signature "([BB)" maps Java byte to C# sbyte, so values above 127 arrive negative;
 			/// mask with 0xFF before using the second argument as an unsigned length or tag.
 			/// </summary>
-			[Register ("eventTotalAmountGet", "([BB)LCTOS/emv/EMVByteBufData;", "GetEventTotalAmountGet_arrayBBHandler:IXTAREX.CtEMV/IEventTotalAmountGetInvoker, PrinterCastles")]
+			[Register ("eventTotalAmountGet", "([BB)LCTOS/emv/EMVByteBufData;", "GetEventTotalAmountGet_arrayBBHandler:IXTAREX.CtEMV/IEventTotalAmountGetInvoker, MitaNex")]
 			global::IXTAREX.Emv.EMVByteBufData EventTotalAmountGet (byte[] p0, sbyte p1);
 		}
 
@@ -127,7 +127,7 @@ namespace IXTAREX
 			/// Signature "()B" ties this to a signed byte result; changing the C# return type
 			/// without changing the registered signature breaks the JNI binding.
 			/// </summary>
-			[Register ("eventTxnForcedOnline", "()B", "GetEventTxnForcedOnlineHandler:IXTAREX.CtEMV/IEventTxnForcedOnlineInvoker, PrinterCastles")]
+			[Register ("eventTxnForcedOnline", "()B", "GetEventTxnForcedOnlineHandler:IXTAREX.CtEMV/IEventTxnForcedOnlineInvoker, MitaNex")]
 			sbyte EventTxnForcedOnline ();
 		}
 	}

@@ -400,6 +400,7 @@ namespace IXTAREX {
 			}
 		}
 
+		static Delegate? cb_txnKernelVersionGet;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the JNI callback delegate once and caches it, so Java overrides of
@@ -775,7 +776,16 @@ namespace IXTAREX {
 #pragma warning restore 0169
 
 			IntPtr id_eventCancelPINConfirm_B;
+			public unsafe sbyte EventCancelPINConfirm (sbyte p0)
+			{
+				if (id_eventCancelPINConfirm_B == IntPtr.Zero)
+					id_eventCancelPINConfirm_B = JNIEnv.GetMethodID (class_ref, "eventCancelPINConfirm", "(B)B");
+				Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallByteMethod (Handle, id_eventCancelPINConfirm_B, __args);
+			}
 
+			static readonly JniPeerMembers _members = new XAPeerMembers ("IXTAREX/CtEMV$IEventCancelPINConfirm", typeof (IEventCancelPINConfirmInvoker));
 		}
 	}
 }

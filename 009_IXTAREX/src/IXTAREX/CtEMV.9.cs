@@ -8,6 +8,42 @@ namespace IXTAREX {
 		// It can endanger the lives of callbacks in Android.Runtime, etc...
 		internal partial class IEventForcedAcceptanceInvoker : global::Java.Lang.Object, IEventForcedAcceptance {
 
+			IntPtr class_ref;
+			static Delegate cb_eventForcedAcceptance;
+			IntPtr id_eventForcedAcceptance;
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "IXTAREX.CtEMV.IEventForcedAcceptance"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			/// <summary>
 			/// Validate runs before the base constructor takes the handle, so a Java object that
 			/// does not implement the interface is rejected before any managed peer is bound to it.

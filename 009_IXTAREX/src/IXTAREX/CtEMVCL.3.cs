@@ -6,6 +6,14 @@ namespace IXTAREX {
 	public partial class CtEMVCL : Java.Lang.Object {
 		internal partial class IEventEMVCLAppListV4Invoker : Java.Lang.Object, IEventEMVCLAppListV4 {
 
+			IntPtr class_ref;
+			static Delegate? cb_eventEMVCLAppListV4_LCTOS_emvcl_EMVCLAppListV4_;
+			IntPtr id_eventEMVCLAppListV4_LCTOS_emvcl_EMVCLAppListV4_;
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			protected override global::System.Type ThresholdType {
@@ -680,6 +688,46 @@ namespace IXTAREX {
 			static Delegate? cb_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_;
 
 			IntPtr id_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_;
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public IEventEMVCLExceptionFileCheckInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			static Delegate GetEventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_Handler ()
+			{
+				if (cb_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_ == null)
+					cb_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_EventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_);
+				return cb_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_;
+			}
+
+			static void n_EventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLExceptionFileCheck> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLExceptionFile> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.EventEMVCLExceptionFileCheck (p0!);
+			}
+
+			public unsafe void EventEMVCLExceptionFileCheck (global::IXTAREX.Emvcl.EMVCLExceptionFile p0)
+			{
+				if (id_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_ == IntPtr.Zero)
+					id_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_ = JNIEnv.GetMethodID (class_ref, "eventEMVCLExceptionFileCheck", "(LCTOS/emvcl/EMVCLExceptionFile;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_eventEMVCLExceptionFileCheck_LCTOS_emvcl_EMVCLExceptionFile_, __args);
+			}
+
+			static readonly JniPeerMembers _members = new XAPeerMembers ("IXTAREX/CtEMVCL$IEventEMVCLExceptionFileCheck", typeof (IEventEMVCLExceptionFileCheckInvoker));
 		}
 
 	}

@@ -216,6 +216,29 @@ namespace IXTAREX {
 
 		internal partial class IEventEMVCLShowPinBypassInvoker : global::Java.Lang.Object, IEventEMVCLShowPinBypass {
 
+			IntPtr class_ref;
+			static Delegate? cb_eventShowPinBypass;
+			IntPtr id_eventShowPinBypass;
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "IXTAREX.CtEMVCL.IEventEMVCLShowPinBypass"));
+				return handle;
+			}
+
+			public IEventEMVCLShowPinBypassInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
 #pragma warning disable 0169
 			/// <summary>
 			/// The name must stay as the handler named in the interface's Register attribute.

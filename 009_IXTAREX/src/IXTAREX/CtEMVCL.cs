@@ -483,6 +483,8 @@ namespace IXTAREX
 		/// the same name, so code that reaches this through a Java.Lang.Object reference gets the
 		/// base value, not this one.
 		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("IXTAREX/CtEMVCL", typeof (CtEMVCL));
+
 		internal static new nint class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
@@ -629,7 +631,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMVCL']/property[@name='CardAcquisitionAppNum']"
-		public int CardAcquisitionAppNum {
+		public unsafe int CardAcquisitionAppNum {
 			// The getter maps to the Java method getCardAcquisitionAppNum. Each read makes a new
 			// JNI call and nothing is cached, so two reads around a kernel operation can return
 			// different counts.
@@ -650,7 +652,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMVCL']/property[@name='LastError']"
-		public int LastError {
+		public unsafe int LastError {
 			// Each read of LastError asks the Java side again. Read it once, right after the call
 			// that failed: a later kernel call can overwrite the value before it is inspected.
 			[Register ("getLastError", "()I", "")]
@@ -666,7 +668,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMVCL']/property[@name='RtnString']"
-		public string RtnString {
+		public unsafe string RtnString {
 			// Like LastError, this is fetched anew on every read, so read it together with the
 			// error it describes.
 			[Register ("getRtnString", "()Ljava/lang/String;", "")]
@@ -685,7 +687,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMVCL']/property[@name='WDBPath']"
-		public int WDBPath {
+		public unsafe int WDBPath {
 			// The getter maps to getWDBPath with signature "()I", so the value arrives as an int,
 			// not as text. Changing the property's type needs a matching change to the JNI
 			// signature.

@@ -70,7 +70,7 @@ public class CtSystemException : global::Java.Lang.Exception {
 	{
 		// The activation constructor may already have attached a Java peer when Java created this
 		// instance; then no second Java object is created.
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		try {

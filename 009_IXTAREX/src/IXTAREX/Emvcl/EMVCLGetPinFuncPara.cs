@@ -333,7 +333,7 @@ public class EMVCLGetPinFuncPara : Java.Lang.Object
     }
 
     [Register (".ctor", "()V", "")]
-    public EMVCLGetPinFuncPara () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe EMVCLGetPinFuncPara () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // A handle can already be set when a derived type's activation path created the Java
         // object first. In that case a second Java instance must not be made.

@@ -127,7 +127,7 @@ public class EMVCLOutputCardApdu : Java.Lang.Object
     }
 
     [Register (".ctor", "()V", "")]
-    public EMVCLOutputCardApdu () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe EMVCLOutputCardApdu () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // This skips creating a second Java object when a handle was already bound during
         // activation.

@@ -78,7 +78,7 @@ public class EMVCLPP30DEK : Java.Lang.Object
     }
 
     [Register (".ctor", "()V", "")]
-    public EMVCLPP30DEK () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe EMVCLPP30DEK () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // This skips construction when a handle is already bound.
         if (Handle != IntPtr.Zero)

@@ -112,7 +112,7 @@ public class EMVCLPP30DET : Java.Lang.Object
     }
 
     [Register (".ctor", "()V", "")]
-    public EMVCLPP30DET () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe EMVCLPP30DET () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // This reuses an already bound handle instead of creating another Java object.
         if (Handle != IntPtr.Zero)

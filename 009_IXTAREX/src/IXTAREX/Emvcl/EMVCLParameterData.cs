@@ -114,7 +114,7 @@ public class EMVCLParameterData : Java.Lang.Object
     }
 
     [Register (".ctor", "()V", "")]
-    public EMVCLParameterData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe EMVCLParameterData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // If a handle is already bound, the existing Java object is reused rather than a new one
         // being constructed.

@@ -219,6 +219,12 @@ namespace Java.Lang
 		public Throwable (string message, System.Exception cause) : base (message, cause) { }
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (Jvm.Target (handle)?.ToString ()) { this.handle = handle; }
 		public IntPtr Handle => handle;
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value == IntPtr.Zero || transfer == JniHandleOwnership.TransferGlobalRef ? value : JNIEnv.NewGlobalRef (value);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (value);
+		}
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;

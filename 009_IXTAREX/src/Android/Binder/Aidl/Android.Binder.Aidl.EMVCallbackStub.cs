@@ -72,7 +72,7 @@ namespace Android.Binder.Aidl {
 		/// override this constructor.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public EMVCallbackStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EMVCallbackStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the Java side started construction and already attached
 			// a peer. Creating a second Java object would then orphan the first one, so the

@@ -7,6 +7,7 @@ using Java.Interop;
 
 namespace Android.Binder.Aidl
 {
+#if IEMVCLCALLBACK_REPEAT // repeats the fuller IEMVCLCallback of IEMVCLCallback.2.cs; only the invoker below is built
     /// <summary>
     /// Contract for the contactless payment callbacks. Every event carries one byte buffer and
     /// returns an int. The buffer can be changed by the receiver and the changes are passed back to
@@ -77,6 +78,7 @@ namespace Android.Binder.Aidl
         int EventEMVCLShowContactlessSymbol(byte[] p0);
         int EventEMVCLShowMessage(byte[] p0);
     }
+#endif
 
     [Register("android/binder/aidl/IEMVCLCallback", DoNotGenerateAcw = true)]
     internal class IEMVCLCallbackInvoker : Java.Lang.Object, IEMVCLCallback

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Android.Bluetooth;
 using Android.Content;
 using Android.OS;
 using Java.Interop;

@@ -21,7 +21,7 @@ namespace Com.Google.Zxing2.Oned
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1086", Justification = "https://github.com/xamarin/xamarin-android/blob/08c0214ce677d19ebbd167113f70461bb5c7b68f/src/Mono.Android/Android.Runtime/JNIEnv.cs#L881")]
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public CodaBarWriter () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe CodaBarWriter () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object already exists and this peer is only being
 			// bound to it, so no second Java instance is created.

@@ -49,7 +49,7 @@ namespace Com.Google.Zxing2.Oned
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamically accessing members which may be trimmed.", Justification = "Constructors are preserved using the preserve attribute.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ITFReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ITFReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java peer is already attached, so a second Java object must
 			// not be created.
