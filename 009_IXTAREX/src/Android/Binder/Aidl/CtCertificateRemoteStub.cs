@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Binder.Aidl {
+
+	// The Binder side of android/binder/aidl/ICtCertificateRemote: a managed service subclasses it and implements the interface.
+	[global::Android.Runtime.Register ("android/binder/aidl/ICtCertificateRemote$Stub", DoNotGenerateAcw=true)]
+	public abstract class CtCertificateRemoteStub : global::Android.OS.Binder, global::Android.Binder.Aidl.ICtCertificateRemote {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/binder/aidl/ICtCertificateRemote$Stub", typeof (CtCertificateRemoteStub));
+		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => class_ref;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+		protected CtCertificateRemoteStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe CtCertificateRemoteStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		static Delegate? cb_asBinder;
+		static Delegate GetAsBinderHandler () => cb_asBinder ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_AsBinder);
+		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<CtCertificateRemoteStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
+		}
+		[global::Android.Runtime.Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
+		public virtual unsafe global::Android.OS.IBinder AsBinder ()
+		{
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[global::Android.Runtime.Register ("asInterface", "(Landroid/os/IBinder;)Landroid/binder/aidl/ICtCertificateRemote;", "")]
+		public static unsafe global::Android.Binder.Aidl.ICtCertificateRemote AsInterface (global::Android.OS.IBinder obj)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("asInterface.(Landroid/os/IBinder;)Landroid/binder/aidl/ICtCertificateRemote;", __args);
+				return global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.ICtCertificateRemote> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (obj);
+			}
+		}
+
+		public abstract bool DeleteCaCertificate (string p0);
+		public abstract byte[] GetEncodedCaCertificate (string p0, bool p1);
+		public abstract bool InstallCaCert (byte[] p0);
+		public abstract global::System.Collections.Generic.IList<string> UserCaAliases { get; }
+	}
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Binder.Aidl {
+
+	// The Binder side of android/binder/aidl/IEMVEDLAPI: a managed service subclasses it and implements the interface.
+	[global::Android.Runtime.Register ("android/binder/aidl/IEMVEDLAPI$Stub", DoNotGenerateAcw=true)]
+	public abstract class EMVEDLAPIStub : global::Android.OS.Binder, global::Android.Binder.Aidl.IEMVEDLAPI {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/binder/aidl/IEMVEDLAPI$Stub", typeof (EMVEDLAPIStub));
+		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => class_ref;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+		protected EMVEDLAPIStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe EMVEDLAPIStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		static Delegate? cb_asBinder;
+		static Delegate GetAsBinderHandler () => cb_asBinder ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_AsBinder);
+		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<EMVEDLAPIStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
+		}
+		[global::Android.Runtime.Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
+		public virtual unsafe global::Android.OS.IBinder AsBinder ()
+		{
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[global::Android.Runtime.Register ("asInterface", "(Landroid/os/IBinder;)Landroid/binder/aidl/IEMVEDLAPI;", "")]
+		public static unsafe global::Android.Binder.Aidl.IEMVEDLAPI AsInterface (global::Android.OS.IBinder obj)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("asInterface.(Landroid/os/IBinder;)Landroid/binder/aidl/IEMVEDLAPI;", __args);
+				return global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVEDLAPI> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (obj);
+			}
+		}
+
+		public abstract int ServiceDispatch (byte[] p0);
+	}
+}
