@@ -34,19 +34,15 @@ namespace IXTAREX {
 			static Delegate GetEventPINPadInfo_IIHandler () => cb_eventPINPadInfo_II ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_I) n_EventPINPadInfo_II);
 			static int n_EventPINPadInfo_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMV.IEventPINPadInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventPINPadInfo (p0, p1);
-				return __ret;
+				var __this = GetObject<IEventPINPadInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventPINPadInfo (p0, p1);
 			}
 			public unsafe int EventPINPadInfo (int p0, int p1)
 			{
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (p0);
-					__args [1] = new JniArgumentValue (p1);
-					return _members.InstanceMethods.InvokeAbstractInt32Method ("eventPINPadInfo.(II)I", this, __args);
-				} finally {
-				}
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventPINPadInfo.(II)I", this, __args);
 			}
 		}
 
@@ -61,17 +57,13 @@ namespace IXTAREX {
 			static Delegate GetEventShowVirtualPINExHandler () => cb_eventShowVirtualPINEx ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_EventShowVirtualPINEx);
 			static IntPtr n_EventShowVirtualPINEx (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMV.IEventShowVirtualPINEx> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventShowVirtualPINEx ();
-				return JNIEnv.NewArray (__ret);
+				var __this = GetObject<IEventShowVirtualPINEx> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewArray (__this.EventShowVirtualPINEx ());
 			}
 			public unsafe int[][] EventShowVirtualPINEx ()
 			{
-				try {
-					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("eventShowVirtualPINEx.()[[I", this, null);
-					return (int[][]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int[]));
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("eventShowVirtualPINEx.()[[I", this, null);
+				return (int[][]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int[]));
 			}
 		}
 
@@ -86,17 +78,13 @@ namespace IXTAREX {
 			static Delegate GetEventShowVirtualPINHandler () => cb_eventShowVirtualPIN ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_EventShowVirtualPIN);
 			static IntPtr n_EventShowVirtualPIN (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMV.IEventShowVirtualPIN> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventShowVirtualPIN ();
-				return JNIEnv.ToLocalJniHandle (__ret);
+				var __this = GetObject<IEventShowVirtualPIN> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.EventShowVirtualPIN ());
 			}
 			public unsafe global::IXTAREX.Emv.EMVVirtualPINPara EventShowVirtualPIN ()
 			{
-				try {
-					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("eventShowVirtualPIN.()LCTOS/emv/EMVVirtualPINPara;", this, null);
-					return global::Java.Lang.Object.GetObject<global::IXTAREX.Emv.EMVVirtualPINPara> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("eventShowVirtualPIN.()LCTOS/emv/EMVVirtualPINPara;", this, null);
+				return GetObject<global::IXTAREX.Emv.EMVVirtualPINPara> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -111,11 +99,10 @@ namespace IXTAREX {
 			static Delegate GetEventTotalAmountGet_arrayBBHandler () => cb_eventTotalAmountGet_arrayBB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLB_L) n_EventTotalAmountGet_arrayBB);
 			static IntPtr n_EventTotalAmountGet_arrayBB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, sbyte p1)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMV.IEventTotalAmountGet> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __this = GetObject<IEventTotalAmountGet> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 				var __ret = __this.EventTotalAmountGet (p0!, p1);
-				if (p0 != null)
-					JNIEnv.CopyArray (p0, native_p0);
+				if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 				return JNIEnv.ToLocalJniHandle (__ret);
 			}
 			public unsafe global::IXTAREX.Emv.EMVByteBufData EventTotalAmountGet (byte[] p0, sbyte p1)
@@ -126,12 +113,9 @@ namespace IXTAREX {
 					__args [0] = new JniArgumentValue (native_p0);
 					__args [1] = new JniArgumentValue (p1);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("eventTotalAmountGet.([BB)LCTOS/emv/EMVByteBufData;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::IXTAREX.Emv.EMVByteBufData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::IXTAREX.Emv.EMVByteBufData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					if (p0 != null) {
-						JNIEnv.CopyArray (native_p0, p0);
-						JNIEnv.DeleteLocalRef (native_p0);
-					}
+					if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 				}
 			}
 		}
@@ -147,16 +131,12 @@ namespace IXTAREX {
 			static Delegate GetEventTxnForcedOnlineHandler () => cb_eventTxnForcedOnline ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_B) n_EventTxnForcedOnline);
 			static sbyte n_EventTxnForcedOnline (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMV.IEventTxnForcedOnline> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventTxnForcedOnline ();
-				return __ret;
+				var __this = GetObject<IEventTxnForcedOnline> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventTxnForcedOnline ();
 			}
 			public unsafe sbyte EventTxnForcedOnline ()
 			{
-				try {
-					return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventTxnForcedOnline.()B", this, null);
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventTxnForcedOnline.()B", this, null);
 			}
 		}
 	}

@@ -22,16 +22,12 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLAEFOnlPinHandler () => cb_eventEMVCLAEFOnlPin ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_EventEMVCLAEFOnlPin);
 			static int n_EventEMVCLAEFOnlPin (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLAEFOnlinePIN> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventEMVCLAEFOnlPin ();
-				return __ret;
+				var __this = GetObject<IEventEMVCLAEFOnlinePIN> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventEMVCLAEFOnlPin ();
 			}
 			public unsafe int EventEMVCLAEFOnlPin ()
 			{
-				try {
-					return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCLAEFOnlPin.()I", this, null);
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCLAEFOnlPin.()I", this, null);
 			}
 		}
 
@@ -46,10 +42,9 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLAIDKenrelIDCombinationConfirm_LCTOS_emvcl_EMVCLAidKernelidConfirmation_Handler () => cb_eventEMVCLAIDKenrelIDCombinationConfirm_LCTOS_emvcl_EMVCLAidKernelidConfirmation_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCLAIDKenrelIDCombinationConfirm_LCTOS_emvcl_EMVCLAidKernelidConfirmation_);
 			static int n_EventEMVCLAIDKenrelIDCombinationConfirm_LCTOS_emvcl_EMVCLAidKernelidConfirmation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLAIDKenrelIDCombinationConfirm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var p0 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLAidKernelidConfirmation> (native_p0, JniHandleOwnership.DoNotTransfer);
-				var __ret = __this.EventEMVCLAIDKenrelIDCombinationConfirm (p0!);
-				return __ret;
+				var __this = GetObject<IEventEMVCLAIDKenrelIDCombinationConfirm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = GetObject<global::IXTAREX.Emvcl.EMVCLAidKernelidConfirmation> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.EventEMVCLAIDKenrelIDCombinationConfirm (p0!);
 			}
 			public unsafe int EventEMVCLAIDKenrelIDCombinationConfirm (global::IXTAREX.Emvcl.EMVCLAidKernelidConfirmation p0)
 			{
@@ -74,10 +69,9 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLAppListV2_LCTOS_emvcl_EMVCLAppListV2_Handler () => cb_eventEMVCLAppListV2_LCTOS_emvcl_EMVCLAppListV2_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCLAppListV2_LCTOS_emvcl_EMVCLAppListV2_);
 			static int n_EventEMVCLAppListV2_LCTOS_emvcl_EMVCLAppListV2_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLAppListV2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var p0 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLAppListV2> (native_p0, JniHandleOwnership.DoNotTransfer);
-				var __ret = __this.EventEMVCLAppListV2 (p0!);
-				return __ret;
+				var __this = GetObject<IEventEMVCLAppListV2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = GetObject<global::IXTAREX.Emvcl.EMVCLAppListV2> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.EventEMVCLAppListV2 (p0!);
 			}
 			public unsafe int EventEMVCLAppListV2 (global::IXTAREX.Emvcl.EMVCLAppListV2 p0)
 			{
@@ -102,10 +96,9 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLAppListV3_LCTOS_emvcl_EMVCLAppListV3_Handler () => cb_eventEMVCLAppListV3_LCTOS_emvcl_EMVCLAppListV3_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCLAppListV3_LCTOS_emvcl_EMVCLAppListV3_);
 			static int n_EventEMVCLAppListV3_LCTOS_emvcl_EMVCLAppListV3_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLAppListV3> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var p0 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLAppListV3> (native_p0, JniHandleOwnership.DoNotTransfer);
-				var __ret = __this.EventEMVCLAppListV3 (p0!);
-				return __ret;
+				var __this = GetObject<IEventEMVCLAppListV3> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = GetObject<global::IXTAREX.Emvcl.EMVCLAppListV3> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.EventEMVCLAppListV3 (p0!);
 			}
 			public unsafe int EventEMVCLAppListV3 (global::IXTAREX.Emvcl.EMVCLAppListV3 p0)
 			{
@@ -130,16 +123,12 @@ namespace IXTAREX {
 			static Delegate GetEventGetPINDoneHandler () => cb_eventGetPINDone ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_EventGetPINDone);
 			static int n_EventGetPINDone (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLGetPINDone> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventGetPINDone ();
-				return __ret;
+				var __this = GetObject<IEventEMVCLGetPINDone> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventGetPINDone ();
 			}
 			public unsafe int EventGetPINDone ()
 			{
-				try {
-					return _members.InstanceMethods.InvokeAbstractInt32Method ("eventGetPINDone.()I", this, null);
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventGetPINDone.()I", this, null);
 			}
 		}
 
@@ -154,19 +143,15 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLLEDPicShow_BBHandler () => cb_eventEMVCLLEDPicShow_BB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPBB_I) n_EventEMVCLLEDPicShow_BB);
 			static int n_EventEMVCLLEDPicShow_BB (IntPtr jnienv, IntPtr native__this, sbyte p0, sbyte p1)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLLEDPicShow> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventEMVCLLEDPicShow (p0, p1);
-				return __ret;
+				var __this = GetObject<IEventEMVCLLEDPicShow> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventEMVCLLEDPicShow (p0, p1);
 			}
 			public unsafe int EventEMVCLLEDPicShow (sbyte p0, sbyte p1)
 			{
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (p0);
-					__args [1] = new JniArgumentValue (p1);
-					return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCLLEDPicShow.(BB)I", this, __args);
-				} finally {
-				}
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCLLEDPicShow.(BB)I", this, __args);
 			}
 		}
 
@@ -181,18 +166,14 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLNonEMVCard_SHandler () => cb_eventEMVCLNonEMVCard_S ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPS_B) n_EventEMVCLNonEMVCard_S);
 			static sbyte n_EventEMVCLNonEMVCard_S (IntPtr jnienv, IntPtr native__this, short p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLNonEMVCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventEMVCLNonEMVCard (p0);
-				return __ret;
+				var __this = GetObject<IEventEMVCLNonEMVCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventEMVCLNonEMVCard (p0);
 			}
 			public unsafe sbyte EventEMVCLNonEMVCard (short p0)
 			{
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
-					return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventEMVCLNonEMVCard.(S)B", this, __args);
-				} finally {
-				}
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventEMVCLNonEMVCard.(S)B", this, __args);
 			}
 		}
 
@@ -207,17 +188,14 @@ namespace IXTAREX {
 			static Delegate GetEventOfflinePinVerifyResult_IHandler () => cb_eventOfflinePinVerifyResult_I ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_EventOfflinePinVerifyResult_I);
 			static void n_EventOfflinePinVerifyResult_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLOfflinePinVerifyResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __this = GetObject<IEventEMVCLOfflinePinVerifyResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				__this.EventOfflinePinVerifyResult (p0);
 			}
 			public unsafe void EventOfflinePinVerifyResult (int p0)
 			{
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
-					_members.InstanceMethods.InvokeAbstractVoidMethod ("eventOfflinePinVerifyResult.(I)V", this, __args);
-				} finally {
-				}
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("eventOfflinePinVerifyResult.(I)V", this, __args);
 			}
 		}
 
@@ -232,10 +210,9 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLOutputCardApdu_LCTOS_emvcl_EMVCLOutputCardApdu_Handler () => cb_eventEMVCLOutputCardApdu_LCTOS_emvcl_EMVCLOutputCardApdu_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCLOutputCardApdu_LCTOS_emvcl_EMVCLOutputCardApdu_);
 			static int n_EventEMVCLOutputCardApdu_LCTOS_emvcl_EMVCLOutputCardApdu_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLOutputCardApdu> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var p0 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLOutputCardApdu> (native_p0, JniHandleOwnership.DoNotTransfer);
-				var __ret = __this.EventEMVCLOutputCardApdu (p0!);
-				return __ret;
+				var __this = GetObject<IEventEMVCLOutputCardApdu> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = GetObject<global::IXTAREX.Emvcl.EMVCLOutputCardApdu> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.EventEMVCLOutputCardApdu (p0!);
 			}
 			public unsafe int EventEMVCLOutputCardApdu (global::IXTAREX.Emvcl.EMVCLOutputCardApdu p0)
 			{
@@ -260,16 +237,12 @@ namespace IXTAREX {
 			static Delegate GetEventPinBypassHandler () => cb_eventPinBypass ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_B) n_EventPinBypass);
 			static sbyte n_EventPinBypass (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLPinBypass> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventPinBypass ();
-				return __ret;
+				var __this = GetObject<IEventEMVCLPinBypass> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventPinBypass ();
 			}
 			public unsafe sbyte EventPinBypass ()
 			{
-				try {
-					return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventPinBypass.()B", this, null);
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventPinBypass.()B", this, null);
 			}
 		}
 
@@ -284,17 +257,14 @@ namespace IXTAREX {
 			static Delegate GetEventPinTryCounter_BHandler () => cb_eventPinTryCounter_B ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPB_V) n_EventPinTryCounter_B);
 			static void n_EventPinTryCounter_B (IntPtr jnienv, IntPtr native__this, sbyte p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLPinTryCounter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __this = GetObject<IEventEMVCLPinTryCounter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				__this.EventPinTryCounter (p0);
 			}
 			public unsafe void EventPinTryCounter (sbyte p0)
 			{
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
-					_members.InstanceMethods.InvokeAbstractVoidMethod ("eventPinTryCounter.(B)V", this, __args);
-				} finally {
-				}
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("eventPinTryCounter.(B)V", this, __args);
 			}
 		}
 
@@ -309,18 +279,14 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLPreNonEMVCard_SHandler () => cb_eventEMVCLPreNonEMVCard_S ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPS_B) n_EventEMVCLPreNonEMVCard_S);
 			static sbyte n_EventEMVCLPreNonEMVCard_S (IntPtr jnienv, IntPtr native__this, short p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLPreNonEMVCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.EventEMVCLPreNonEMVCard (p0);
-				return __ret;
+				var __this = GetObject<IEventEMVCLPreNonEMVCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.EventEMVCLPreNonEMVCard (p0);
 			}
 			public unsafe sbyte EventEMVCLPreNonEMVCard (short p0)
 			{
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
-					return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventEMVCLPreNonEMVCard.(S)B", this, __args);
-				} finally {
-				}
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				return _members.InstanceMethods.InvokeAbstractSByteMethod ("eventEMVCLPreNonEMVCard.(S)B", this, __args);
 			}
 		}
 
@@ -335,11 +301,10 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLProcState_IarrayBSHandler () => cb_eventEMVCLProcState_IarrayBS ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILS_I) n_EventEMVCLProcState_IarrayBS);
 			static int n_EventEMVCLProcState_IarrayBS (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, short p2)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLProcState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __this = GetObject<IEventEMVCLProcState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				var p1 = (byte[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 				var __ret = __this.EventEMVCLProcState (p0, p1!, p2);
-				if (p1 != null)
-					JNIEnv.CopyArray (p1, native_p1);
+				if (p1 != null) JNIEnv.CopyArray (p1, native_p1);
 				return __ret;
 			}
 			public unsafe int EventEMVCLProcState (int p0, byte[] p1, short p2)
@@ -352,10 +317,7 @@ namespace IXTAREX {
 					__args [2] = new JniArgumentValue (p2);
 					return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCLProcState.(I[BS)I", this, __args);
 				} finally {
-					if (p1 != null) {
-						JNIEnv.CopyArray (native_p1, p1);
-						JNIEnv.DeleteLocalRef (native_p1);
-					}
+					if (p1 != null) { JNIEnv.CopyArray (native_p1, p1); JNIEnv.DeleteLocalRef (native_p1); }
 				}
 			}
 		}
@@ -371,11 +333,10 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLRMRDataExchange_LCTOS_emvcl_EMVCLByteBufData_LCTOS_emvcl_EMVCLByteBufData_Handler () => cb_eventEMVCLRMRDataExchange_LCTOS_emvcl_EMVCLByteBufData_LCTOS_emvcl_EMVCLByteBufData_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_I) n_EventEMVCLRMRDataExchange_LCTOS_emvcl_EMVCLByteBufData_LCTOS_emvcl_EMVCLByteBufData_);
 			static int n_EventEMVCLRMRDataExchange_LCTOS_emvcl_EMVCLByteBufData_LCTOS_emvcl_EMVCLByteBufData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLRMRDataExchange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var p0 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLByteBufData> (native_p0, JniHandleOwnership.DoNotTransfer);
-				var p1 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLByteBufData> (native_p1, JniHandleOwnership.DoNotTransfer);
-				var __ret = __this.EventEMVCLRMRDataExchange (p0!, p1!);
-				return __ret;
+				var __this = GetObject<IEventEMVCLRMRDataExchange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = GetObject<global::IXTAREX.Emvcl.EMVCLByteBufData> (native_p0, JniHandleOwnership.DoNotTransfer);
+				var p1 = GetObject<global::IXTAREX.Emvcl.EMVCLByteBufData> (native_p1, JniHandleOwnership.DoNotTransfer);
+				return __this.EventEMVCLRMRDataExchange (p0!, p1!);
 			}
 			public unsafe int EventEMVCLRMRDataExchange (global::IXTAREX.Emvcl.EMVCLByteBufData p0, global::IXTAREX.Emvcl.EMVCLByteBufData p1)
 			{
@@ -402,12 +363,11 @@ namespace IXTAREX {
 			static Delegate GetEventEMVCLShowMessage_arrayBBLCTOS_emvcl_EMVCLUIReqData_Handler () => cb_eventEMVCLShowMessage_arrayBBLCTOS_emvcl_EMVCLUIReqData_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLBL_I) n_EventEMVCLShowMessage_arrayBBLCTOS_emvcl_EMVCLUIReqData_);
 			static int n_EventEMVCLShowMessage_arrayBBLCTOS_emvcl_EMVCLUIReqData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, sbyte p1, IntPtr native_p2)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::IXTAREX.CtEMVCL.IEventEMVCLShowMessage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __this = GetObject<IEventEMVCLShowMessage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
-				var p2 = global::Java.Lang.Object.GetObject<global::IXTAREX.Emvcl.EMVCLUIReqData> (native_p2, JniHandleOwnership.DoNotTransfer);
+				var p2 = GetObject<global::IXTAREX.Emvcl.EMVCLUIReqData> (native_p2, JniHandleOwnership.DoNotTransfer);
 				var __ret = __this.EventEMVCLShowMessage (p0!, p1, p2!);
-				if (p0 != null)
-					JNIEnv.CopyArray (p0, native_p0);
+				if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 				return __ret;
 			}
 			public unsafe int EventEMVCLShowMessage (byte[] p0, sbyte p1, global::IXTAREX.Emvcl.EMVCLUIReqData p2)
@@ -420,10 +380,7 @@ namespace IXTAREX {
 					__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p2).Handle);
 					return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCLShowMessage.([BBLCTOS/emvcl/EMVCLUIReqData;)I", this, __args);
 				} finally {
-					if (p0 != null) {
-						JNIEnv.CopyArray (native_p0, p0);
-						JNIEnv.DeleteLocalRef (native_p0);
-					}
+					if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 					GC.KeepAlive (p2);
 				}
 			}

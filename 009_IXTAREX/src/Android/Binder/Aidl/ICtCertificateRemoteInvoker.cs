@@ -17,10 +17,9 @@ namespace Android.Binder.Aidl {
 		static Delegate GetDeleteCaCertificate_Ljava_lang_String_Handler () => cb_deleteCaCertificate_Ljava_lang_String_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_DeleteCaCertificate_Ljava_lang_String_);
 		static bool n_DeleteCaCertificate_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.DeleteCaCertificate (p0!);
-			return __ret;
+			return __this.DeleteCaCertificate (p0!);
 		}
 		public unsafe bool DeleteCaCertificate (string p0)
 		{
@@ -38,10 +37,9 @@ namespace Android.Binder.Aidl {
 		static Delegate GetGetEncodedCaCertificate_Ljava_lang_String_ZHandler () => cb_getEncodedCaCertificate_Ljava_lang_String_Z ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZ_L) n_GetEncodedCaCertificate_Ljava_lang_String_Z);
 		static IntPtr n_GetEncodedCaCertificate_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.GetEncodedCaCertificate (p0!, p1);
-			return JNIEnv.NewArray (__ret);
+			return JNIEnv.NewArray (__this.GetEncodedCaCertificate (p0!, p1));
 		}
 		public unsafe byte[] GetEncodedCaCertificate (string p0, bool p1)
 		{
@@ -61,11 +59,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetInstallCaCert_arrayBHandler () => cb_installCaCert_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_InstallCaCert_arrayB);
 		static bool n_InstallCaCert_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.InstallCaCert (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe bool InstallCaCert (byte[] p0)
@@ -76,10 +73,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod ("installCaCert.([B)Z", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -87,25 +81,21 @@ namespace Android.Binder.Aidl {
 		static Delegate GetGetUserCaAliasesHandler () => cb_getUserCaAliases ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetUserCaAliases);
 		static IntPtr n_GetUserCaAliases (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.UserCaAliases;
-			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__ret);
+			var __this = GetObject<ICtCertificateRemote> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.UserCaAliases);
 		}
 
 		public unsafe global::System.Collections.Generic.IList<string> UserCaAliases {
 			get {
-				try {
-					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getUserCaAliases.()Ljava/util/List;", this, null);
-					return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getUserCaAliases.()Ljava/util/List;", this, null);
+				return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

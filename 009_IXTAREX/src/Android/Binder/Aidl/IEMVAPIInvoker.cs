@@ -17,11 +17,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetAppListSet_arrayBHandler () => cb_appListSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_AppListSet_arrayB);
 		static int n_AppListSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.AppListSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int AppListSet (byte[]? p0)
@@ -32,10 +31,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("appListSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -43,11 +39,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetAppTagsSet_arrayBHandler () => cb_appTagsSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_AppTagsSet_arrayB);
 		static int n_AppTagsSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.AppTagsSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int AppTagsSet (byte[]? p0)
@@ -58,10 +53,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("appTagsSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -69,11 +61,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetCapkSet_arrayBHandler () => cb_capkSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CapkSet_arrayB);
 		static int n_CapkSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.CapkSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int CapkSet (byte[]? p0)
@@ -84,10 +75,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("capkSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -95,11 +83,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetCdaModeSet_arrayBHandler () => cb_cdaModeSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CdaModeSet_arrayB);
 		static int n_CdaModeSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.CdaModeSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int CdaModeSet (byte[]? p0)
@@ -110,10 +97,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("cdaModeSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -121,11 +105,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetDataGet_arrayBHandler () => cb_dataGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_DataGet_arrayB);
 		static int n_DataGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.DataGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int DataGet (byte[]? p0)
@@ -136,10 +119,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("dataGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -147,11 +127,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetInitialize_arrayBHandler () => cb_initialize_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Initialize_arrayB);
 		static int n_Initialize_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Initialize (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Initialize (byte[]? p0)
@@ -162,10 +141,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("initialize.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -173,11 +149,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_flushBuffer_arrayBHandler () => cb_manetry_flushBuffer_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_flushBuffer_arrayB);
 		static int n_Manetry_flushBuffer_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_flushBuffer (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_flushBuffer (byte[]? p0)
@@ -188,10 +163,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_flushBuffer.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -199,11 +171,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_getEncrptedEntry_arrayBHandler () => cb_manetry_getEncrptedEntry_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_getEncrptedEntry_arrayB);
 		static int n_Manetry_getEncrptedEntry_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_getEncrptedEntry (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_getEncrptedEntry (byte[]? p0)
@@ -214,10 +185,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_getEncrptedEntry.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -225,11 +193,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_getEntryLen_arrayBHandler () => cb_manetry_getEntryLen_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_getEntryLen_arrayB);
 		static int n_Manetry_getEntryLen_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_getEntryLen (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_getEntryLen (byte[]? p0)
@@ -240,10 +207,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_getEntryLen.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -251,11 +215,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_getMaskedEntry_arrayBHandler () => cb_manetry_getMaskedEntry_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_getMaskedEntry_arrayB);
 		static int n_Manetry_getMaskedEntry_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_getMaskedEntry (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_getMaskedEntry (byte[]? p0)
@@ -266,10 +229,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_getMaskedEntry.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -277,11 +237,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_getMaskedPAN_arrayBHandler () => cb_manetry_getMaskedPAN_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_getMaskedPAN_arrayB);
 		static int n_Manetry_getMaskedPAN_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_getMaskedPAN (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_getMaskedPAN (byte[]? p0)
@@ -292,10 +251,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_getMaskedPAN.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -303,11 +259,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_initialize_arrayBHandler () => cb_manetry_initialize_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_initialize_arrayB);
 		static int n_Manetry_initialize_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_initialize (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_initialize (byte[]? p0)
@@ -318,10 +273,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_initialize.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -329,11 +281,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_keyin_arrayBHandler () => cb_manetry_keyin_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_keyin_arrayB);
 		static int n_Manetry_keyin_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_keyin (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_keyin (byte[]? p0)
@@ -344,10 +295,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_keyin.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -355,11 +303,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_registerEvent_arrayBHandler () => cb_manetry_registerEvent_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_registerEvent_arrayB);
 		static int n_Manetry_registerEvent_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_registerEvent (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_registerEvent (byte[]? p0)
@@ -370,10 +317,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_registerEvent.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -381,11 +325,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetManetry_setEntryEncryptInfo_arrayBHandler () => cb_manetry_setEntryEncryptInfo_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Manetry_setEntryEncryptInfo_arrayB);
 		static int n_Manetry_setEntryEncryptInfo_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Manetry_setEntryEncryptInfo (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Manetry_setEntryEncryptInfo (byte[]? p0)
@@ -396,10 +339,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("manetry_setEntryEncryptInfo.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -407,11 +347,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_enableTracks_arrayBHandler () => cb_msr_enableTracks_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_enableTracks_arrayB);
 		static int n_Msr_enableTracks_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_enableTracks (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_enableTracks (byte[]? p0)
@@ -422,10 +361,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_enableTracks.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -433,11 +369,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_flushTracksBuffer_arrayBHandler () => cb_msr_flushTracksBuffer_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_flushTracksBuffer_arrayB);
 		static int n_Msr_flushTracksBuffer_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_flushTracksBuffer (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_flushTracksBuffer (byte[]? p0)
@@ -448,10 +383,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_flushTracksBuffer.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -459,11 +391,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_getEncrptedTracks_arrayBHandler () => cb_msr_getEncrptedTracks_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_getEncrptedTracks_arrayB);
 		static int n_Msr_getEncrptedTracks_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_getEncrptedTracks (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_getEncrptedTracks (byte[]? p0)
@@ -474,10 +405,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_getEncrptedTracks.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -485,11 +413,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_getMaskedPAN_arrayBHandler () => cb_msr_getMaskedPAN_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_getMaskedPAN_arrayB);
 		static int n_Msr_getMaskedPAN_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_getMaskedPAN (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_getMaskedPAN (byte[]? p0)
@@ -500,10 +427,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_getMaskedPAN.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -511,11 +435,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_getMaskedTracks_arrayBHandler () => cb_msr_getMaskedTracks_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_getMaskedTracks_arrayB);
 		static int n_Msr_getMaskedTracks_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_getMaskedTracks (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_getMaskedTracks (byte[]? p0)
@@ -526,10 +449,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_getMaskedTracks.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -537,11 +457,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_initialize_arrayBHandler () => cb_msr_initialize_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_initialize_arrayB);
 		static int n_Msr_initialize_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_initialize (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_initialize (byte[]? p0)
@@ -552,10 +471,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_initialize.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -563,11 +479,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_readTracks_arrayBHandler () => cb_msr_readTracks_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_readTracks_arrayB);
 		static int n_Msr_readTracks_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_readTracks (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_readTracks (byte[]? p0)
@@ -578,10 +493,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_readTracks.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -589,11 +501,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_setMaskChar_arrayBHandler () => cb_msr_setMaskChar_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_setMaskChar_arrayB);
 		static int n_Msr_setMaskChar_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_setMaskChar (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_setMaskChar (byte[]? p0)
@@ -604,10 +515,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_setMaskChar.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -615,11 +523,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_setTracksEncrpytedSK_arrayBHandler () => cb_msr_setTracksEncrpytedSK_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_setTracksEncrpytedSK_arrayB);
 		static int n_Msr_setTracksEncrpytedSK_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_setTracksEncrpytedSK (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_setTracksEncrpytedSK (byte[]? p0)
@@ -630,10 +537,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_setTracksEncrpytedSK.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -641,11 +545,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetMsr_setTracksEncryptInfo_arrayBHandler () => cb_msr_setTracksEncryptInfo_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_Msr_setTracksEncryptInfo_arrayB);
 		static int n_Msr_setTracksEncryptInfo_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Msr_setTracksEncryptInfo (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int Msr_setTracksEncryptInfo (byte[]? p0)
@@ -656,10 +559,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("msr_setTracksEncryptInfo.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -667,11 +567,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetSecureDataEncryptInfoSet_arrayBHandler () => cb_secureDataEncryptInfoSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_SecureDataEncryptInfoSet_arrayB);
 		static int n_SecureDataEncryptInfoSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.SecureDataEncryptInfoSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int SecureDataEncryptInfoSet (byte[]? p0)
@@ -682,10 +581,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("secureDataEncryptInfoSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -693,11 +589,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetServiceDispatch_arrayBHandler () => cb_serviceDispatch_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_ServiceDispatch_arrayB);
 		static int n_ServiceDispatch_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.ServiceDispatch (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int ServiceDispatch (byte[]? p0)
@@ -708,10 +603,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("serviceDispatch.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -719,11 +611,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetSetDebug_arrayBHandler () => cb_setDebug_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_SetDebug_arrayB);
 		static int n_SetDebug_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.SetDebug (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int SetDebug (byte[]? p0)
@@ -734,10 +625,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("setDebug.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -745,11 +633,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetSpecialEventRegister_arrayBHandler () => cb_specialEventRegister_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_SpecialEventRegister_arrayB);
 		static int n_SpecialEventRegister_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.SpecialEventRegister (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int SpecialEventRegister (byte[]? p0)
@@ -760,10 +647,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("specialEventRegister.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -771,11 +655,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetSubsequentPINBypassSupport_arrayBHandler () => cb_subsequentPINBypassSupport_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_SubsequentPINBypassSupport_arrayB);
 		static int n_SubsequentPINBypassSupport_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.SubsequentPINBypassSupport (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int SubsequentPINBypassSupport (byte[]? p0)
@@ -786,10 +669,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("subsequentPINBypassSupport.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -797,11 +677,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTerminalTagsSet_arrayBHandler () => cb_terminalTagsSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TerminalTagsSet_arrayB);
 		static int n_TerminalTagsSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TerminalTagsSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TerminalTagsSet (byte[]? p0)
@@ -812,10 +691,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("terminalTagsSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -823,11 +699,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnAppSelect_arrayBHandler () => cb_txnAppSelect_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnAppSelect_arrayB);
 		static int n_TxnAppSelect_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnAppSelect (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnAppSelect (byte[]? p0)
@@ -838,10 +713,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnAppSelect.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -849,11 +721,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnCandidateDirEntry_arrayBHandler () => cb_txnCandidateDirEntry_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnCandidateDirEntry_arrayB);
 		static int n_TxnCandidateDirEntry_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnCandidateDirEntry (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnCandidateDirEntry (byte[]? p0)
@@ -864,10 +735,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnCandidateDirEntry.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -875,11 +743,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnCandidateList_arrayBHandler () => cb_txnCandidateList_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnCandidateList_arrayB);
 		static int n_TxnCandidateList_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnCandidateList (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnCandidateList (byte[]? p0)
@@ -890,10 +757,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnCandidateList.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -901,11 +765,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnCompletion_arrayBHandler () => cb_txnCompletion_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnCompletion_arrayB);
 		static int n_TxnCompletion_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnCompletion (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnCompletion (byte[]? p0)
@@ -916,10 +779,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnCompletion.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -927,11 +787,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnDataSet_arrayBHandler () => cb_txnDataSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnDataSet_arrayB);
 		static int n_TxnDataSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnDataSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnDataSet (byte[]? p0)
@@ -942,10 +801,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnDataSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -953,11 +809,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnFinalSelection_arrayBHandler () => cb_txnFinalSelection_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnFinalSelection_arrayB);
 		static int n_TxnFinalSelection_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnFinalSelection (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnFinalSelection (byte[]? p0)
@@ -968,10 +823,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnFinalSelection.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -979,11 +831,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnPSERsp_arrayBHandler () => cb_txnPSERsp_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnPSERsp_arrayB);
 		static int n_TxnPSERsp_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnPSERsp (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnPSERsp (byte[]? p0)
@@ -994,10 +845,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnPSERsp.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1005,11 +853,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetTxnPerform_arrayBHandler () => cb_txnPerform_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_TxnPerform_arrayB);
 		static int n_TxnPerform_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.TxnPerform (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int TxnPerform (byte[]? p0)
@@ -1020,10 +867,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("txnPerform.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1031,11 +875,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetWhitelistSet_arrayBHandler () => cb_whitelistSet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_WhitelistSet_arrayB);
 		static int n_WhitelistSet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.WhitelistSet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int WhitelistSet (byte[]? p0)
@@ -1046,17 +889,14 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("whitelistSet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -17,11 +17,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventCancelPINConfirm_arrayBHandler () => cb_eventCancelPINConfirm_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventCancelPINConfirm_arrayB);
 		static int n_EventCancelPINConfirm_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventCancelPINConfirm (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventCancelPINConfirm (byte[] p0)
@@ -32,10 +31,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventCancelPINConfirm.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -43,11 +39,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventDebugMsg_arrayBHandler () => cb_eventDebugMsg_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventDebugMsg_arrayB);
 		static int n_EventDebugMsg_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventDebugMsg (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventDebugMsg (byte[] p0)
@@ -58,10 +53,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventDebugMsg.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -69,11 +61,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventDisablePinNull_arrayBHandler () => cb_eventDisablePinNull_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventDisablePinNull_arrayB);
 		static int n_EventDisablePinNull_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventDisablePinNull (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventDisablePinNull (byte[] p0)
@@ -84,10 +75,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventDisablePinNull.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -95,11 +83,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventDisplayAppList_arrayBHandler () => cb_eventDisplayAppList_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventDisplayAppList_arrayB);
 		static int n_EventDisplayAppList_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventDisplayAppList (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventDisplayAppList (byte[] p0)
@@ -110,10 +97,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventDisplayAppList.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -121,11 +105,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_001_arrayBHandler () => cb_eventEMVCB_Fun_001_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_001_arrayB);
 		static int n_EventEMVCB_Fun_001_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_001 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_001 (byte[] p0)
@@ -136,10 +119,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_001.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -147,11 +127,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_002_arrayBHandler () => cb_eventEMVCB_Fun_002_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_002_arrayB);
 		static int n_EventEMVCB_Fun_002_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_002 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_002 (byte[] p0)
@@ -162,10 +141,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_002.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -173,11 +149,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_003_arrayBHandler () => cb_eventEMVCB_Fun_003_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_003_arrayB);
 		static int n_EventEMVCB_Fun_003_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_003 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_003 (byte[] p0)
@@ -188,10 +163,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_003.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -199,11 +171,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_004_arrayBHandler () => cb_eventEMVCB_Fun_004_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_004_arrayB);
 		static int n_EventEMVCB_Fun_004_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_004 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_004 (byte[] p0)
@@ -214,10 +185,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_004.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -225,11 +193,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_005_arrayBHandler () => cb_eventEMVCB_Fun_005_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_005_arrayB);
 		static int n_EventEMVCB_Fun_005_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_005 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_005 (byte[] p0)
@@ -240,10 +207,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_005.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -251,11 +215,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_006_arrayBHandler () => cb_eventEMVCB_Fun_006_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_006_arrayB);
 		static int n_EventEMVCB_Fun_006_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_006 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_006 (byte[] p0)
@@ -266,10 +229,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_006.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -277,11 +237,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_007_arrayBHandler () => cb_eventEMVCB_Fun_007_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_007_arrayB);
 		static int n_EventEMVCB_Fun_007_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_007 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_007 (byte[] p0)
@@ -292,10 +251,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_007.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -303,11 +259,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_008_arrayBHandler () => cb_eventEMVCB_Fun_008_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_008_arrayB);
 		static int n_EventEMVCB_Fun_008_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_008 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_008 (byte[] p0)
@@ -318,10 +273,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_008.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -329,11 +281,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_009_arrayBHandler () => cb_eventEMVCB_Fun_009_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_009_arrayB);
 		static int n_EventEMVCB_Fun_009_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_009 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_009 (byte[] p0)
@@ -344,10 +295,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_009.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -355,11 +303,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_010_arrayBHandler () => cb_eventEMVCB_Fun_010_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_010_arrayB);
 		static int n_EventEMVCB_Fun_010_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_010 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_010 (byte[] p0)
@@ -370,10 +317,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_010.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -381,11 +325,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_011_arrayBHandler () => cb_eventEMVCB_Fun_011_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_011_arrayB);
 		static int n_EventEMVCB_Fun_011_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_011 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_011 (byte[] p0)
@@ -396,10 +339,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_011.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -407,11 +347,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_012_arrayBHandler () => cb_eventEMVCB_Fun_012_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_012_arrayB);
 		static int n_EventEMVCB_Fun_012_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_012 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_012 (byte[] p0)
@@ -422,10 +361,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_012.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -433,11 +369,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_013_arrayBHandler () => cb_eventEMVCB_Fun_013_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_013_arrayB);
 		static int n_EventEMVCB_Fun_013_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_013 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_013 (byte[] p0)
@@ -448,10 +383,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_013.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -459,11 +391,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_014_arrayBHandler () => cb_eventEMVCB_Fun_014_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_014_arrayB);
 		static int n_EventEMVCB_Fun_014_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_014 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_014 (byte[] p0)
@@ -474,10 +405,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_014.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -485,11 +413,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_015_arrayBHandler () => cb_eventEMVCB_Fun_015_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_015_arrayB);
 		static int n_EventEMVCB_Fun_015_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_015 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_015 (byte[] p0)
@@ -500,10 +427,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_015.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -511,11 +435,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_016_arrayBHandler () => cb_eventEMVCB_Fun_016_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_016_arrayB);
 		static int n_EventEMVCB_Fun_016_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_016 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_016 (byte[] p0)
@@ -526,10 +449,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_016.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -537,11 +457,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_017_arrayBHandler () => cb_eventEMVCB_Fun_017_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_017_arrayB);
 		static int n_EventEMVCB_Fun_017_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_017 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_017 (byte[] p0)
@@ -552,10 +471,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_017.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -563,11 +479,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_018_arrayBHandler () => cb_eventEMVCB_Fun_018_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_018_arrayB);
 		static int n_EventEMVCB_Fun_018_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_018 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_018 (byte[] p0)
@@ -578,10 +493,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_018.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -589,11 +501,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_019_arrayBHandler () => cb_eventEMVCB_Fun_019_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_019_arrayB);
 		static int n_EventEMVCB_Fun_019_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_019 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_019 (byte[] p0)
@@ -604,10 +515,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_019.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -615,11 +523,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_020_arrayBHandler () => cb_eventEMVCB_Fun_020_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_020_arrayB);
 		static int n_EventEMVCB_Fun_020_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_020 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_020 (byte[] p0)
@@ -630,10 +537,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_020.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -641,11 +545,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventFirstGenACTermDecision_arrayBHandler () => cb_eventFirstGenACTermDecision_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventFirstGenACTermDecision_arrayB);
 		static int n_EventFirstGenACTermDecision_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventFirstGenACTermDecision (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventFirstGenACTermDecision (byte[] p0)
@@ -656,10 +559,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventFirstGenACTermDecision.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -667,11 +567,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventForcedAcceptance_arrayBHandler () => cb_eventForcedAcceptance_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventForcedAcceptance_arrayB);
 		static int n_EventForcedAcceptance_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventForcedAcceptance (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventForcedAcceptance (byte[] p0)
@@ -682,10 +581,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventForcedAcceptance.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -693,11 +589,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventGetPINDone_arrayBHandler () => cb_eventGetPINDone_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventGetPINDone_arrayB);
 		static int n_EventGetPINDone_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventGetPINDone (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventGetPINDone (byte[] p0)
@@ -708,10 +603,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventGetPINDone.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -719,11 +611,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventInternalGetPinCancelKeyBypass_arrayBHandler () => cb_eventInternalGetPinCancelKeyBypass_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventInternalGetPinCancelKeyBypass_arrayB);
 		static int n_EventInternalGetPinCancelKeyBypass_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventInternalGetPinCancelKeyBypass (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventInternalGetPinCancelKeyBypass (byte[] p0)
@@ -734,10 +625,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventInternalGetPinCancelKeyBypass.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -745,11 +633,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventMccsDynamicTerminalSupportAid_arrayBHandler () => cb_eventMccsDynamicTerminalSupportAid_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventMccsDynamicTerminalSupportAid_arrayB);
 		static int n_EventMccsDynamicTerminalSupportAid_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventMccsDynamicTerminalSupportAid (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventMccsDynamicTerminalSupportAid (byte[] p0)
@@ -760,10 +647,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventMccsDynamicTerminalSupportAid.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -771,11 +655,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventNonEmvCard_arrayBHandler () => cb_eventNonEmvCard_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventNonEmvCard_arrayB);
 		static int n_EventNonEmvCard_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventNonEmvCard (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventNonEmvCard (byte[] p0)
@@ -786,10 +669,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventNonEmvCard.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -797,11 +677,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventNsiccPayment_arrayBHandler () => cb_eventNsiccPayment_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventNsiccPayment_arrayB);
 		static int n_EventNsiccPayment_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventNsiccPayment (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventNsiccPayment (byte[] p0)
@@ -812,10 +691,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventNsiccPayment.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -823,11 +699,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventOutputCardApdu_arrayBHandler () => cb_eventOutputCardApdu_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventOutputCardApdu_arrayB);
 		static int n_EventOutputCardApdu_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventOutputCardApdu (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventOutputCardApdu (byte[] p0)
@@ -838,10 +713,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventOutputCardApdu.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -849,11 +721,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventPINBypass_arrayBHandler () => cb_eventPINBypass_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventPINBypass_arrayB);
 		static int n_EventPINBypass_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventPINBypass (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventPINBypass (byte[] p0)
@@ -864,10 +735,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventPINBypass.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -875,11 +743,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventShowVirtualPIN_arrayBHandler () => cb_eventShowVirtualPIN_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventShowVirtualPIN_arrayB);
 		static int n_EventShowVirtualPIN_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventShowVirtualPIN (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventShowVirtualPIN (byte[] p0)
@@ -890,10 +757,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventShowVirtualPIN.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -901,11 +765,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventTxnForcedOnline_arrayBHandler () => cb_eventTxnForcedOnline_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventTxnForcedOnline_arrayB);
 		static int n_EventTxnForcedOnline_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventTxnForcedOnline (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventTxnForcedOnline (byte[] p0)
@@ -916,10 +779,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventTxnForcedOnline.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -927,11 +787,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnAppListEx_arrayBHandler () => cb_onAppListEx_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnAppListEx_arrayB);
 		static int n_OnAppListEx_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnAppListEx (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnAppListEx (byte[] p0)
@@ -942,10 +801,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onAppListEx.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -953,11 +809,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnAppSelectedConfirm_arrayBHandler () => cb_onAppSelectedConfirm_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnAppSelectedConfirm_arrayB);
 		static int n_OnAppSelectedConfirm_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnAppSelectedConfirm (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnAppSelectedConfirm (byte[] p0)
@@ -968,10 +823,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onAppSelectedConfirm.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -979,11 +831,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnCapkGet_arrayBHandler () => cb_onCapkGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnCapkGet_arrayB);
 		static int n_OnCapkGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnCapkGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnCapkGet (byte[] p0)
@@ -994,10 +845,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onCapkGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1005,11 +853,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnCapkRevocationCheck_arrayBHandler () => cb_onCapkRevocationCheck_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnCapkRevocationCheck_arrayB);
 		static int n_OnCapkRevocationCheck_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnCapkRevocationCheck (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnCapkRevocationCheck (byte[] p0)
@@ -1020,10 +867,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onCapkRevocationCheck.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1031,11 +875,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnDisplayShow_arrayBHandler () => cb_onDisplayShow_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnDisplayShow_arrayB);
 		static int n_OnDisplayShow_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnDisplayShow (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnDisplayShow (byte[] p0)
@@ -1046,10 +889,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onDisplayShow.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1057,11 +897,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnEmvConfigActive_arrayBHandler () => cb_onEmvConfigActive_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnEmvConfigActive_arrayB);
 		static int n_OnEmvConfigActive_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnEmvConfigActive (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnEmvConfigActive (byte[] p0)
@@ -1072,10 +911,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onEmvConfigActive.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1083,11 +919,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnErrorMsg_arrayBHandler () => cb_onErrorMsg_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnErrorMsg_arrayB);
 		static int n_OnErrorMsg_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnErrorMsg (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnErrorMsg (byte[] p0)
@@ -1098,10 +933,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onErrorMsg.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1109,11 +941,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnExceptionFileCheck_arrayBHandler () => cb_onExceptionFileCheck_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnExceptionFileCheck_arrayB);
 		static int n_OnExceptionFileCheck_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnExceptionFileCheck (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnExceptionFileCheck (byte[] p0)
@@ -1124,10 +955,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onExceptionFileCheck.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1135,11 +963,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnGetPinNotify_arrayBHandler () => cb_onGetPinNotify_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnGetPinNotify_arrayB);
 		static int n_OnGetPinNotify_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnGetPinNotify (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnGetPinNotify (byte[] p0)
@@ -1150,10 +977,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onGetPinNotify.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1161,11 +985,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnHashVerify_arrayBHandler () => cb_onHashVerify_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnHashVerify_arrayB);
 		static int n_OnHashVerify_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnHashVerify (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnHashVerify (byte[] p0)
@@ -1176,10 +999,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onHashVerify.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1187,11 +1007,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnOfflinePinBlockGet_arrayBHandler () => cb_onOfflinePinBlockGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnOfflinePinBlockGet_arrayB);
 		static int n_OnOfflinePinBlockGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnOfflinePinBlockGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnOfflinePinBlockGet (byte[] p0)
@@ -1202,10 +1021,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onOfflinePinBlockGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1213,11 +1029,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnOfflinePinVerifyResult_arrayBHandler () => cb_onOfflinePinVerifyResult_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnOfflinePinVerifyResult_arrayB);
 		static int n_OnOfflinePinVerifyResult_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnOfflinePinVerifyResult (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnOfflinePinVerifyResult (byte[] p0)
@@ -1228,10 +1043,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onOfflinePinVerifyResult.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1239,11 +1051,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnOnlinePinBlockGet_arrayBHandler () => cb_onOnlinePinBlockGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnOnlinePinBlockGet_arrayB);
 		static int n_OnOnlinePinBlockGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnOnlinePinBlockGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnOnlinePinBlockGet (byte[] p0)
@@ -1254,10 +1065,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onOnlinePinBlockGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1265,11 +1073,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnShowPINBypass_arrayBHandler () => cb_onShowPINBypass_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnShowPINBypass_arrayB);
 		static int n_OnShowPINBypass_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnShowPINBypass (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnShowPINBypass (byte[] p0)
@@ -1280,10 +1087,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onShowPINBypass.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1291,11 +1095,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnShowPINDigit_arrayBHandler () => cb_onShowPINDigit_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnShowPINDigit_arrayB);
 		static int n_OnShowPINDigit_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnShowPINDigit (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnShowPINDigit (byte[] p0)
@@ -1306,10 +1109,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onShowPINDigit.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1317,11 +1117,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTerminalDataGet_arrayBHandler () => cb_onTerminalDataGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTerminalDataGet_arrayB);
 		static int n_OnTerminalDataGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTerminalDataGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTerminalDataGet (byte[] p0)
@@ -1332,10 +1131,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTerminalDataGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1343,11 +1139,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTotalAmountGet_arrayBHandler () => cb_onTotalAmountGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTotalAmountGet_arrayB);
 		static int n_OnTotalAmountGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTotalAmountGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTotalAmountGet (byte[] p0)
@@ -1358,10 +1153,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTotalAmountGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1369,11 +1161,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnDataGet_arrayBHandler () => cb_onTxnDataGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnDataGet_arrayB);
 		static int n_OnTxnDataGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnDataGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnDataGet (byte[] p0)
@@ -1384,10 +1175,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnDataGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1395,11 +1183,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnIssuerScriptResult_arrayBHandler () => cb_onTxnIssuerScriptResult_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnIssuerScriptResult_arrayB);
 		static int n_OnTxnIssuerScriptResult_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnIssuerScriptResult (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnIssuerScriptResult (byte[] p0)
@@ -1410,10 +1197,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnIssuerScriptResult.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1421,11 +1205,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnOnline_arrayBHandler () => cb_onTxnOnline_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnOnline_arrayB);
 		static int n_OnTxnOnline_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnOnline (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnOnline (byte[] p0)
@@ -1436,10 +1219,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnOnline.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1447,11 +1227,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnResult_arrayBHandler () => cb_onTxnResult_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnResult_arrayB);
 		static int n_OnTxnResult_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnResult (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnResult (byte[] p0)
@@ -1462,17 +1241,14 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnResult.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -17,8 +17,8 @@ namespace Android.Binder.Aidl {
 		static Delegate GetSetCallback_Landroid_binder_aidl_IEMVCallback_Handler () => cb_setCallback_Landroid_binder_aidl_IEMVCallback_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCallback_Landroid_binder_aidl_IEMVCallback_);
 		static void n_SetCallback_Landroid_binder_aidl_IEMVCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<IEMVCallback> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = GetObject<IEMVCallback> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetCallback (p0!);
 		}
 		public unsafe void SetCallback (IEMVCallback p0)
@@ -36,11 +36,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventCancelPINConfirm_arrayBHandler () => cb_eventCancelPINConfirm_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventCancelPINConfirm_arrayB);
 		static int n_EventCancelPINConfirm_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventCancelPINConfirm (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventCancelPINConfirm (byte[] p0)
@@ -51,10 +50,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventCancelPINConfirm.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -62,11 +58,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventDebugMsg_arrayBHandler () => cb_eventDebugMsg_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventDebugMsg_arrayB);
 		static int n_EventDebugMsg_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventDebugMsg (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventDebugMsg (byte[] p0)
@@ -77,10 +72,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventDebugMsg.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -88,11 +80,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventDisablePinNull_arrayBHandler () => cb_eventDisablePinNull_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventDisablePinNull_arrayB);
 		static int n_EventDisablePinNull_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventDisablePinNull (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventDisablePinNull (byte[] p0)
@@ -103,10 +94,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventDisablePinNull.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -114,11 +102,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventDisplayAppList_arrayBHandler () => cb_eventDisplayAppList_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventDisplayAppList_arrayB);
 		static int n_EventDisplayAppList_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventDisplayAppList (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventDisplayAppList (byte[] p0)
@@ -129,10 +116,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventDisplayAppList.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -140,11 +124,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_001_arrayBHandler () => cb_eventEMVCB_Fun_001_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_001_arrayB);
 		static int n_EventEMVCB_Fun_001_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_001 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_001 (byte[] p0)
@@ -155,10 +138,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_001.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -166,11 +146,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_002_arrayBHandler () => cb_eventEMVCB_Fun_002_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_002_arrayB);
 		static int n_EventEMVCB_Fun_002_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_002 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_002 (byte[] p0)
@@ -181,10 +160,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_002.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -192,11 +168,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_003_arrayBHandler () => cb_eventEMVCB_Fun_003_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_003_arrayB);
 		static int n_EventEMVCB_Fun_003_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_003 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_003 (byte[] p0)
@@ -207,10 +182,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_003.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -218,11 +190,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_004_arrayBHandler () => cb_eventEMVCB_Fun_004_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_004_arrayB);
 		static int n_EventEMVCB_Fun_004_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_004 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_004 (byte[] p0)
@@ -233,10 +204,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_004.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -244,11 +212,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_005_arrayBHandler () => cb_eventEMVCB_Fun_005_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_005_arrayB);
 		static int n_EventEMVCB_Fun_005_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_005 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_005 (byte[] p0)
@@ -259,10 +226,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_005.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -270,11 +234,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_006_arrayBHandler () => cb_eventEMVCB_Fun_006_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_006_arrayB);
 		static int n_EventEMVCB_Fun_006_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_006 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_006 (byte[] p0)
@@ -285,10 +248,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_006.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -296,11 +256,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_007_arrayBHandler () => cb_eventEMVCB_Fun_007_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_007_arrayB);
 		static int n_EventEMVCB_Fun_007_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_007 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_007 (byte[] p0)
@@ -311,10 +270,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_007.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -322,11 +278,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_008_arrayBHandler () => cb_eventEMVCB_Fun_008_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_008_arrayB);
 		static int n_EventEMVCB_Fun_008_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_008 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_008 (byte[] p0)
@@ -337,10 +292,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_008.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -348,11 +300,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_009_arrayBHandler () => cb_eventEMVCB_Fun_009_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_009_arrayB);
 		static int n_EventEMVCB_Fun_009_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_009 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_009 (byte[] p0)
@@ -363,10 +314,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_009.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -374,11 +322,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_010_arrayBHandler () => cb_eventEMVCB_Fun_010_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_010_arrayB);
 		static int n_EventEMVCB_Fun_010_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_010 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_010 (byte[] p0)
@@ -389,10 +336,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_010.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -400,11 +344,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_011_arrayBHandler () => cb_eventEMVCB_Fun_011_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_011_arrayB);
 		static int n_EventEMVCB_Fun_011_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_011 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_011 (byte[] p0)
@@ -415,10 +358,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_011.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -426,11 +366,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_012_arrayBHandler () => cb_eventEMVCB_Fun_012_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_012_arrayB);
 		static int n_EventEMVCB_Fun_012_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_012 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_012 (byte[] p0)
@@ -441,10 +380,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_012.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -452,11 +388,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_013_arrayBHandler () => cb_eventEMVCB_Fun_013_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_013_arrayB);
 		static int n_EventEMVCB_Fun_013_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_013 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_013 (byte[] p0)
@@ -467,10 +402,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_013.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -478,11 +410,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_014_arrayBHandler () => cb_eventEMVCB_Fun_014_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_014_arrayB);
 		static int n_EventEMVCB_Fun_014_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_014 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_014 (byte[] p0)
@@ -493,10 +424,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_014.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -504,11 +432,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_015_arrayBHandler () => cb_eventEMVCB_Fun_015_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_015_arrayB);
 		static int n_EventEMVCB_Fun_015_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_015 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_015 (byte[] p0)
@@ -519,10 +446,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_015.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -530,11 +454,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_016_arrayBHandler () => cb_eventEMVCB_Fun_016_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_016_arrayB);
 		static int n_EventEMVCB_Fun_016_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_016 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_016 (byte[] p0)
@@ -545,10 +468,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_016.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -556,11 +476,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_017_arrayBHandler () => cb_eventEMVCB_Fun_017_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_017_arrayB);
 		static int n_EventEMVCB_Fun_017_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_017 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_017 (byte[] p0)
@@ -571,10 +490,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_017.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -582,11 +498,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_018_arrayBHandler () => cb_eventEMVCB_Fun_018_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_018_arrayB);
 		static int n_EventEMVCB_Fun_018_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_018 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_018 (byte[] p0)
@@ -597,10 +512,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_018.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -608,11 +520,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_019_arrayBHandler () => cb_eventEMVCB_Fun_019_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_019_arrayB);
 		static int n_EventEMVCB_Fun_019_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_019 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_019 (byte[] p0)
@@ -623,10 +534,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_019.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -634,11 +542,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventEMVCB_Fun_020_arrayBHandler () => cb_eventEMVCB_Fun_020_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventEMVCB_Fun_020_arrayB);
 		static int n_EventEMVCB_Fun_020_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventEMVCB_Fun_020 (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventEMVCB_Fun_020 (byte[] p0)
@@ -649,10 +556,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventEMVCB_Fun_020.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -660,11 +564,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventFirstGenACTermDecision_arrayBHandler () => cb_eventFirstGenACTermDecision_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventFirstGenACTermDecision_arrayB);
 		static int n_EventFirstGenACTermDecision_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventFirstGenACTermDecision (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventFirstGenACTermDecision (byte[] p0)
@@ -675,10 +578,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventFirstGenACTermDecision.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -686,11 +586,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventForcedAcceptance_arrayBHandler () => cb_eventForcedAcceptance_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventForcedAcceptance_arrayB);
 		static int n_EventForcedAcceptance_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventForcedAcceptance (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventForcedAcceptance (byte[] p0)
@@ -701,10 +600,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventForcedAcceptance.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -712,11 +608,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventGetPINDone_arrayBHandler () => cb_eventGetPINDone_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventGetPINDone_arrayB);
 		static int n_EventGetPINDone_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventGetPINDone (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventGetPINDone (byte[] p0)
@@ -727,10 +622,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventGetPINDone.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -738,11 +630,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventInternalGetPinCancelKeyBypass_arrayBHandler () => cb_eventInternalGetPinCancelKeyBypass_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventInternalGetPinCancelKeyBypass_arrayB);
 		static int n_EventInternalGetPinCancelKeyBypass_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventInternalGetPinCancelKeyBypass (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventInternalGetPinCancelKeyBypass (byte[] p0)
@@ -753,10 +644,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventInternalGetPinCancelKeyBypass.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -764,11 +652,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventMccsDynamicTerminalSupportAid_arrayBHandler () => cb_eventMccsDynamicTerminalSupportAid_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventMccsDynamicTerminalSupportAid_arrayB);
 		static int n_EventMccsDynamicTerminalSupportAid_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventMccsDynamicTerminalSupportAid (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventMccsDynamicTerminalSupportAid (byte[] p0)
@@ -779,10 +666,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventMccsDynamicTerminalSupportAid.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -790,11 +674,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventNonEmvCard_arrayBHandler () => cb_eventNonEmvCard_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventNonEmvCard_arrayB);
 		static int n_EventNonEmvCard_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventNonEmvCard (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventNonEmvCard (byte[] p0)
@@ -805,10 +688,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventNonEmvCard.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -816,11 +696,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventNsiccPayment_arrayBHandler () => cb_eventNsiccPayment_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventNsiccPayment_arrayB);
 		static int n_EventNsiccPayment_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventNsiccPayment (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventNsiccPayment (byte[] p0)
@@ -831,10 +710,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventNsiccPayment.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -842,11 +718,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventOutputCardApdu_arrayBHandler () => cb_eventOutputCardApdu_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventOutputCardApdu_arrayB);
 		static int n_EventOutputCardApdu_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventOutputCardApdu (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventOutputCardApdu (byte[] p0)
@@ -857,10 +732,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventOutputCardApdu.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -868,11 +740,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventPINBypass_arrayBHandler () => cb_eventPINBypass_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventPINBypass_arrayB);
 		static int n_EventPINBypass_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventPINBypass (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventPINBypass (byte[] p0)
@@ -883,10 +754,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventPINBypass.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -894,11 +762,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventShowVirtualPIN_arrayBHandler () => cb_eventShowVirtualPIN_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventShowVirtualPIN_arrayB);
 		static int n_EventShowVirtualPIN_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventShowVirtualPIN (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventShowVirtualPIN (byte[] p0)
@@ -909,10 +776,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventShowVirtualPIN.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -920,11 +784,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetEventTxnForcedOnline_arrayBHandler () => cb_eventTxnForcedOnline_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EventTxnForcedOnline_arrayB);
 		static int n_EventTxnForcedOnline_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.EventTxnForcedOnline (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int EventTxnForcedOnline (byte[] p0)
@@ -935,10 +798,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("eventTxnForcedOnline.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -946,11 +806,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetGetCallbackSrvcVersion_arrayBHandler () => cb_getCallbackSrvcVersion_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_GetCallbackSrvcVersion_arrayB);
 		static int n_GetCallbackSrvcVersion_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.GetCallbackSrvcVersion (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int GetCallbackSrvcVersion (byte[] p0)
@@ -961,10 +820,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getCallbackSrvcVersion.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -972,11 +828,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetGetPackageNameByUid_arrayBHandler () => cb_getPackageNameByUid_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_GetPackageNameByUid_arrayB);
 		static int n_GetPackageNameByUid_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.GetPackageNameByUid (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int GetPackageNameByUid (byte[] p0)
@@ -987,10 +842,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getPackageNameByUid.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -998,11 +850,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnAppListEx_arrayBHandler () => cb_onAppListEx_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnAppListEx_arrayB);
 		static int n_OnAppListEx_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnAppListEx (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnAppListEx (byte[] p0)
@@ -1013,10 +864,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onAppListEx.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1024,11 +872,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnAppSelectedConfirm_arrayBHandler () => cb_onAppSelectedConfirm_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnAppSelectedConfirm_arrayB);
 		static int n_OnAppSelectedConfirm_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnAppSelectedConfirm (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnAppSelectedConfirm (byte[] p0)
@@ -1039,10 +886,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onAppSelectedConfirm.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1050,11 +894,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnCapkGet_arrayBHandler () => cb_onCapkGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnCapkGet_arrayB);
 		static int n_OnCapkGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnCapkGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnCapkGet (byte[] p0)
@@ -1065,10 +908,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onCapkGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1076,11 +916,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnCapkRevocationCheck_arrayBHandler () => cb_onCapkRevocationCheck_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnCapkRevocationCheck_arrayB);
 		static int n_OnCapkRevocationCheck_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnCapkRevocationCheck (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnCapkRevocationCheck (byte[] p0)
@@ -1091,10 +930,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onCapkRevocationCheck.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1102,11 +938,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnDisplayShow_arrayBHandler () => cb_onDisplayShow_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnDisplayShow_arrayB);
 		static int n_OnDisplayShow_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnDisplayShow (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnDisplayShow (byte[] p0)
@@ -1117,10 +952,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onDisplayShow.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1128,11 +960,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnEmvConfigActive_arrayBHandler () => cb_onEmvConfigActive_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnEmvConfigActive_arrayB);
 		static int n_OnEmvConfigActive_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnEmvConfigActive (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnEmvConfigActive (byte[] p0)
@@ -1143,10 +974,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onEmvConfigActive.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1154,11 +982,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnErrorMsg_arrayBHandler () => cb_onErrorMsg_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnErrorMsg_arrayB);
 		static int n_OnErrorMsg_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnErrorMsg (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnErrorMsg (byte[] p0)
@@ -1169,10 +996,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onErrorMsg.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1180,11 +1004,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnExceptionFileCheck_arrayBHandler () => cb_onExceptionFileCheck_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnExceptionFileCheck_arrayB);
 		static int n_OnExceptionFileCheck_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnExceptionFileCheck (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnExceptionFileCheck (byte[] p0)
@@ -1195,10 +1018,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onExceptionFileCheck.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1206,11 +1026,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnGetPinNotify_arrayBHandler () => cb_onGetPinNotify_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnGetPinNotify_arrayB);
 		static int n_OnGetPinNotify_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnGetPinNotify (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnGetPinNotify (byte[] p0)
@@ -1221,10 +1040,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onGetPinNotify.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1232,11 +1048,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnHashVerify_arrayBHandler () => cb_onHashVerify_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnHashVerify_arrayB);
 		static int n_OnHashVerify_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnHashVerify (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnHashVerify (byte[] p0)
@@ -1247,10 +1062,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onHashVerify.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1258,11 +1070,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnOfflinePinBlockGet_arrayBHandler () => cb_onOfflinePinBlockGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnOfflinePinBlockGet_arrayB);
 		static int n_OnOfflinePinBlockGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnOfflinePinBlockGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnOfflinePinBlockGet (byte[] p0)
@@ -1273,10 +1084,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onOfflinePinBlockGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1284,11 +1092,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnOfflinePinVerifyResult_arrayBHandler () => cb_onOfflinePinVerifyResult_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnOfflinePinVerifyResult_arrayB);
 		static int n_OnOfflinePinVerifyResult_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnOfflinePinVerifyResult (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnOfflinePinVerifyResult (byte[] p0)
@@ -1299,10 +1106,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onOfflinePinVerifyResult.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1310,11 +1114,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnOnlinePinBlockGet_arrayBHandler () => cb_onOnlinePinBlockGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnOnlinePinBlockGet_arrayB);
 		static int n_OnOnlinePinBlockGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnOnlinePinBlockGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnOnlinePinBlockGet (byte[] p0)
@@ -1325,10 +1128,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onOnlinePinBlockGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1336,11 +1136,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnShowPINBypass_arrayBHandler () => cb_onShowPINBypass_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnShowPINBypass_arrayB);
 		static int n_OnShowPINBypass_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnShowPINBypass (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnShowPINBypass (byte[] p0)
@@ -1351,10 +1150,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onShowPINBypass.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1362,11 +1158,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnShowPINDigit_arrayBHandler () => cb_onShowPINDigit_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnShowPINDigit_arrayB);
 		static int n_OnShowPINDigit_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnShowPINDigit (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnShowPINDigit (byte[] p0)
@@ -1377,10 +1172,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onShowPINDigit.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1388,11 +1180,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTerminalDataGet_arrayBHandler () => cb_onTerminalDataGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTerminalDataGet_arrayB);
 		static int n_OnTerminalDataGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTerminalDataGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTerminalDataGet (byte[] p0)
@@ -1403,10 +1194,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTerminalDataGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1414,11 +1202,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTotalAmountGet_arrayBHandler () => cb_onTotalAmountGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTotalAmountGet_arrayB);
 		static int n_OnTotalAmountGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTotalAmountGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTotalAmountGet (byte[] p0)
@@ -1429,10 +1216,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTotalAmountGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1440,11 +1224,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnDataGet_arrayBHandler () => cb_onTxnDataGet_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnDataGet_arrayB);
 		static int n_OnTxnDataGet_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnDataGet (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnDataGet (byte[] p0)
@@ -1455,10 +1238,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnDataGet.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1466,11 +1246,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnIssuerScriptResult_arrayBHandler () => cb_onTxnIssuerScriptResult_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnIssuerScriptResult_arrayB);
 		static int n_OnTxnIssuerScriptResult_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnIssuerScriptResult (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnIssuerScriptResult (byte[] p0)
@@ -1481,10 +1260,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnIssuerScriptResult.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1492,11 +1268,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnOnline_arrayBHandler () => cb_onTxnOnline_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnOnline_arrayB);
 		static int n_OnTxnOnline_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnOnline (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnOnline (byte[] p0)
@@ -1507,10 +1282,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnOnline.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -1518,11 +1290,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetOnTxnResult_arrayBHandler () => cb_onTxnResult_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_OnTxnResult_arrayB);
 		static int n_OnTxnResult_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVCallbackService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.OnTxnResult (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int OnTxnResult (byte[] p0)
@@ -1533,17 +1304,14 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("onTxnResult.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -17,11 +17,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetServiceDispatch_arrayBHandler () => cb_serviceDispatch_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_ServiceDispatch_arrayB);
 		static int n_ServiceDispatch_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IEMVEDLAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IEMVEDLAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.ServiceDispatch (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int ServiceDispatch (byte[] p0)
@@ -32,17 +31,14 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("serviceDispatch.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

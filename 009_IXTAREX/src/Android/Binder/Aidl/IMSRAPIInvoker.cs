@@ -17,11 +17,10 @@ namespace Android.Binder.Aidl {
 		static Delegate GetGetLastErr_arrayBHandler () => cb_getLastErr_arrayB ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_GetLastErr_arrayB);
 		static int n_GetLastErr_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IMSRAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IMSRAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.GetLastErr (p0!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 		public unsafe int GetLastErr (byte[] p0)
@@ -32,10 +31,7 @@ namespace Android.Binder.Aidl {
 				__args [0] = new JniArgumentValue (native_p0);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getLastErr.([B)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
 			}
 		}
 
@@ -43,20 +39,16 @@ namespace Android.Binder.Aidl {
 		static Delegate GetRead_arrayBarrayBarrayBarrayIHandler () => cb_read_arrayBarrayBarrayBarrayI ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_I) n_Read_arrayBarrayBarrayBarrayI);
 		static int n_Read_arrayBarrayBarrayBarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Android.Binder.Aidl.IMSRAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IMSRAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p1 = (byte[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p2 = (byte[]?) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p3 = (int[]?) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (int));
 			var __ret = __this.Read (p0!, p1!, p2!, p3!);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
-			if (p1 != null)
-				JNIEnv.CopyArray (p1, native_p1);
-			if (p2 != null)
-				JNIEnv.CopyArray (p2, native_p2);
-			if (p3 != null)
-				JNIEnv.CopyArray (p3, native_p3);
+			if (p0 != null) JNIEnv.CopyArray (p0, native_p0);
+			if (p1 != null) JNIEnv.CopyArray (p1, native_p1);
+			if (p2 != null) JNIEnv.CopyArray (p2, native_p2);
+			if (p3 != null) JNIEnv.CopyArray (p3, native_p3);
 			return __ret;
 		}
 		public unsafe int Read (byte[] p0, byte[] p1, byte[] p2, int[] p3)
@@ -73,29 +65,17 @@ namespace Android.Binder.Aidl {
 				__args [3] = new JniArgumentValue (native_p3);
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("read.([B[B[B[I)I", this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
-				}
-				if (p1 != null) {
-					JNIEnv.CopyArray (native_p1, p1);
-					JNIEnv.DeleteLocalRef (native_p1);
-				}
-				if (p2 != null) {
-					JNIEnv.CopyArray (native_p2, p2);
-					JNIEnv.DeleteLocalRef (native_p2);
-				}
-				if (p3 != null) {
-					JNIEnv.CopyArray (native_p3, p3);
-					JNIEnv.DeleteLocalRef (native_p3);
-				}
+				if (p0 != null) { JNIEnv.CopyArray (native_p0, p0); JNIEnv.DeleteLocalRef (native_p0); }
+				if (p1 != null) { JNIEnv.CopyArray (native_p1, p1); JNIEnv.DeleteLocalRef (native_p1); }
+				if (p2 != null) { JNIEnv.CopyArray (native_p2, p2); JNIEnv.DeleteLocalRef (native_p2); }
+				if (p3 != null) { JNIEnv.CopyArray (native_p3, p3); JNIEnv.DeleteLocalRef (native_p3); }
 			}
 		}
 
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -17,10 +17,9 @@ namespace Com.Google.Zxing2 {
 		static Delegate GetDecode_Lcom_google_zxing2_BinaryBitmap_Handler () => cb_decode_Lcom_google_zxing2_BinaryBitmap_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Decode_Lcom_google_zxing2_BinaryBitmap_);
 		static IntPtr n_Decode_Lcom_google_zxing2_BinaryBitmap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.IReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.Decode (p0!);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			var __this = GetObject<IReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Decode (p0!));
 		}
 		public unsafe global::Com.Google.Zxing2.Result? Decode (global::Com.Google.Zxing2.BinaryBitmap? p0)
 		{
@@ -28,7 +27,7 @@ namespace Com.Google.Zxing2 {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("decode.(Lcom/google/zxing2/BinaryBitmap;)Lcom/google/zxing2/Result;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Google.Zxing2.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -38,11 +37,10 @@ namespace Com.Google.Zxing2 {
 		static Delegate GetDecode_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_Handler () => cb_decode_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_Decode_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_);
 		static IntPtr n_Decode_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.IReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Android.Runtime.JavaDictionary<global::Com.Google.Zxing2.DecodeHintType, object?>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.Decode (p0!, p1!);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.Decode (p0!, p1!));
 		}
 		public unsafe global::Com.Google.Zxing2.Result? Decode (global::Com.Google.Zxing2.BinaryBitmap? p0, global::System.Collections.Generic.IDictionary<global::Com.Google.Zxing2.DecodeHintType, object?>? p1)
 		{
@@ -52,7 +50,7 @@ namespace Com.Google.Zxing2 {
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("decode.(Lcom/google/zxing2/BinaryBitmap;Ljava/util/Map;)Lcom/google/zxing2/Result;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Google.Zxing2.Result> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -63,15 +61,12 @@ namespace Com.Google.Zxing2 {
 		static Delegate GetResetHandler () => cb_reset ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Reset);
 		static void n_Reset (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.IReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Reset ();
 		}
 		public unsafe void Reset ()
 		{
-			try {
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("reset.()V", this, null);
-			} finally {
-			}
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("reset.()V", this, null);
 		}
 	}
 
@@ -86,11 +81,10 @@ namespace Com.Google.Zxing2 {
 		static Delegate GetEncode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_IIHandler () => cb_encode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_II ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLII_L) n_Encode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_II);
 		static IntPtr n_Encode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, int p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.IWriter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IWriter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.BarcodeFormat> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.Encode (p0!, p1!, p2, p3);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			var p1 = GetObject<global::Com.Google.Zxing2.BarcodeFormat> (native_p1, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Encode (p0!, p1!, p2, p3));
 		}
 		public unsafe global::Com.Google.Zxing2.Common.BitMatrix? Encode (string? p0, global::Com.Google.Zxing2.BarcodeFormat? p1, int p2, int p3)
 		{
@@ -102,7 +96,7 @@ namespace Com.Google.Zxing2 {
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("encode.(Ljava/lang/String;Lcom/google/zxing2/BarcodeFormat;II)Lcom/google/zxing2/common/BitMatrix;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.Common.BitMatrix> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Google.Zxing2.Common.BitMatrix> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				GC.KeepAlive (p1);
@@ -113,12 +107,11 @@ namespace Com.Google.Zxing2 {
 		static Delegate GetEncode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_IILjava_util_Map_Handler () => cb_encode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_IILjava_util_Map_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLIIL_L) n_Encode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_IILjava_util_Map_);
 		static IntPtr n_Encode_Ljava_lang_String_Lcom_google_zxing2_BarcodeFormat_IILjava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, int p3, IntPtr native_p4)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.IWriter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = GetObject<IWriter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.BarcodeFormat> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p1 = GetObject<global::Com.Google.Zxing2.BarcodeFormat> (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p4 = global::Android.Runtime.JavaDictionary<global::Com.Google.Zxing2.EncodeHintType, object?>.FromJniHandle (native_p4, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.Encode (p0!, p1!, p2, p3, p4!);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.Encode (p0!, p1!, p2, p3, p4!));
 		}
 		public unsafe global::Com.Google.Zxing2.Common.BitMatrix? Encode (string? p0, global::Com.Google.Zxing2.BarcodeFormat? p1, int p2, int p3, global::System.Collections.Generic.IDictionary<global::Com.Google.Zxing2.EncodeHintType, object?>? p4)
 		{
@@ -132,7 +125,7 @@ namespace Com.Google.Zxing2 {
 				__args [3] = new JniArgumentValue (p3);
 				__args [4] = new JniArgumentValue (native_p4);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("encode.(Ljava/lang/String;Lcom/google/zxing2/BarcodeFormat;IILjava/util/Map;)Lcom/google/zxing2/common/BitMatrix;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.Common.BitMatrix> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Google.Zxing2.Common.BitMatrix> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				GC.KeepAlive (p1);
@@ -152,8 +145,8 @@ namespace Com.Google.Zxing2 {
 		static Delegate GetFoundPossibleResultPoint_Lcom_google_zxing2_ResultPoint_Handler () => cb_foundPossibleResultPoint_Lcom_google_zxing2_ResultPoint_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_FoundPossibleResultPoint_Lcom_google_zxing2_ResultPoint_);
 		static void n_FoundPossibleResultPoint_Lcom_google_zxing2_ResultPoint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.IResultPointCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.ResultPoint> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IResultPointCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = GetObject<global::Com.Google.Zxing2.ResultPoint> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.FoundPossibleResultPoint (p0!);
 		}
 		public unsafe void FoundPossibleResultPoint (global::Com.Google.Zxing2.ResultPoint? p0)
@@ -182,10 +175,9 @@ namespace Com.Google.Zxing2.Multi {
 		static Delegate GetDecodeMultiple_Lcom_google_zxing2_BinaryBitmap_Handler () => cb_decodeMultiple_Lcom_google_zxing2_BinaryBitmap_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_DecodeMultiple_Lcom_google_zxing2_BinaryBitmap_);
 		static IntPtr n_DecodeMultiple_Lcom_google_zxing2_BinaryBitmap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.Multi.IMultipleBarcodeReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.DecodeMultiple (p0!);
-			return JNIEnv.NewArray (__ret);
+			var __this = GetObject<IMultipleBarcodeReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewArray (__this.DecodeMultiple (p0!));
 		}
 		public unsafe global::Com.Google.Zxing2.Result?[]? DecodeMultiple (global::Com.Google.Zxing2.BinaryBitmap? p0)
 		{
@@ -203,11 +195,10 @@ namespace Com.Google.Zxing2.Multi {
 		static Delegate GetDecodeMultiple_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_Handler () => cb_decodeMultiple_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_DecodeMultiple_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_);
 		static IntPtr n_DecodeMultiple_Lcom_google_zxing2_BinaryBitmap_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.Multi.IMultipleBarcodeReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IMultipleBarcodeReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = GetObject<global::Com.Google.Zxing2.BinaryBitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Android.Runtime.JavaDictionary<global::Com.Google.Zxing2.DecodeHintType, object?>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.DecodeMultiple (p0!, p1!);
-			return JNIEnv.NewArray (__ret);
+			return JNIEnv.NewArray (__this.DecodeMultiple (p0!, p1!));
 		}
 		public unsafe global::Com.Google.Zxing2.Result?[]? DecodeMultiple (global::Com.Google.Zxing2.BinaryBitmap? p0, global::System.Collections.Generic.IDictionary<global::Com.Google.Zxing2.DecodeHintType, object?>? p1)
 		{
