@@ -58,6 +58,7 @@ namespace Java.Interop
 		sealed class Ref { public object Target; public bool Global; }
 
 		static readonly object gate = new object ();
+		static readonly object scanGate = new object (); // one scan or load at a time: a half-scanned assembly reads as scanned
 		static readonly Dictionary<IntPtr, Ref> handles = new Dictionary<IntPtr, Ref> ();
 		static long next = 0x1000;
 		static readonly Dictionary<string, Type> standIns = new Dictionary<string, Type> ();
@@ -138,6 +139,7 @@ namespace Java.Interop
 
 		static void LoadAll ()
 		{
+			lock (scanGate) {
 			if (loadedAll)
 				return;
 			loadedAll = true;
@@ -149,16 +151,19 @@ namespace Java.Interop
 				} catch (BadImageFormatException) {
 				}
 			}
+			}
 		}
 
 		static T Find<T> (Dictionary<string, T> map, string name) where T : class
 		{
 			lock (gate) if (map.TryGetValue (name, out var v)) return v;
-			ScanAll ();
-			lock (gate) if (map.TryGetValue (name, out var v)) return v;
-			LoadAll ();
-			ScanAll ();
-			lock (gate) return map.TryGetValue (name, out var v) ? v : null;
+			lock (scanGate) {
+				ScanAll ();
+				lock (gate) if (map.TryGetValue (name, out var v)) return v;
+				LoadAll ();
+				ScanAll ();
+				lock (gate) return map.TryGetValue (name, out var v) ? v : null;
+			}
 		}
 
 		/// <summary>The stand-in class that serves a Java class, or null.</summary>
@@ -460,7 +465,7 @@ namespace Java.Interop
 			var handlerType = m.DeclaringType;
 			int colon = connector.IndexOf (':');
 			if (colon >= 0) {
-				var typeName = connector.Substring (colon + 1);
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // a nested type: Outer/Inner
 				connector = connector.Substring (0, colon);
 				handlerType = Type.GetType (typeName, false) ?? FindType (typeName)
 					?? throw new Java.Lang.NoClassDefFoundError (typeName);
