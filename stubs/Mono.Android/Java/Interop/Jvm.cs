@@ -57,7 +57,8 @@ namespace Java.Interop
 	{
 		sealed class Ref { public object Target; public bool Global; }
 
-		static readonly object gate = new object (), scanGate = new object ();
+				static readonly object gate = new object ();
+		static readonly object scanGate = new object (); // one scan or load at a time: a half-scanned assembly reads as scanned
 		static readonly Dictionary<IntPtr, Ref> handles = new Dictionary<IntPtr, Ref> ();
 		static long next = 0x1000;
 		static readonly Dictionary<string, Type> standIns = new Dictionary<string, Type> ();
@@ -462,7 +463,7 @@ namespace Java.Interop
 			var handlerType = m.DeclaringType;
 			int colon = connector.IndexOf (':');
 			if (colon >= 0) {
-				var typeName = connector.Substring (colon + 1);
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // a nested type: Outer/Inner
 				connector = connector.Substring (0, colon);
 				handlerType = Type.GetType (typeName, false) ?? FindType (typeName)
 					?? throw new Java.Lang.NoClassDefFoundError (typeName);
