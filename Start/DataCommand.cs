@@ -105,11 +105,7 @@ namespace Start
 
 		static DbConnection Open ()
 		{
-			var factory = (DbProviderFactory) Activator.CreateInstance (Type.GetType ("Mono.Data.Sqlite.SqliteFactory, Mono.Data.Sqlite", true));
-			var connection = factory.CreateConnection ();
-			connection.ConnectionString = SqliteHelper.DatabaseConnectionString ();
-			connection.Open ();
-			return connection;
+			return SqliteHelper.DatabaseConnection ();
 		}
 
 		static DbCommand Command (DbConnection connection, string sql, object[] values)
