@@ -57,7 +57,8 @@ namespace Java.Interop
 	{
 		sealed class Ref { public object Target; public bool Global; }
 
-		static readonly object gate = new object ();
+				static readonly object gate = new object ();
+		static readonly object scanGate = new object (); // one scan or load at a time: a half-scanned assembly reads as scanned
 		static readonly Dictionary<IntPtr, Ref> handles = new Dictionary<IntPtr, Ref> ();
 		static long next = 0x1000;
 		static readonly Dictionary<string, Type> standIns = new Dictionary<string, Type> ();
@@ -154,11 +155,13 @@ namespace Java.Interop
 		static T Find<T> (Dictionary<string, T> map, string name) where T : class
 		{
 			lock (gate) if (map.TryGetValue (name, out var v)) return v;
-			ScanAll ();
-			lock (gate) if (map.TryGetValue (name, out var v)) return v;
-			LoadAll ();
-			ScanAll ();
-			lock (gate) return map.TryGetValue (name, out var v) ? v : null;
+			lock (scanGate) {
+				ScanAll ();
+				lock (gate) if (map.TryGetValue (name, out var v)) return v;
+				LoadAll ();
+				ScanAll ();
+				lock (gate) return map.TryGetValue (name, out var v) ? v : null;
+			}
 		}
 
 		/// <summary>The stand-in class that serves a Java class, or null.</summary>
@@ -460,7 +463,7 @@ namespace Java.Interop
 			var handlerType = m.DeclaringType;
 			int colon = connector.IndexOf (':');
 			if (colon >= 0) {
-				var typeName = connector.Substring (colon + 1);
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // a nested type: Outer/Inner
 				connector = connector.Substring (0, colon);
 				handlerType = Type.GetType (typeName, false) ?? FindType (typeName)
 					?? throw new Java.Lang.NoClassDefFoundError (typeName);
@@ -503,7 +506,7 @@ namespace Java.Interop
 		static Type FindType (string assemblyQualified)
 		{
 			var name = assemblyQualified.Split (',') [0].Trim ();
-			LoadAll ();
+			lock (scanGate) LoadAll ();
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
 				var t = a.GetType (name, false);
 				if (t != null) return t;
