@@ -132,5 +132,19 @@ namespace Enterprise.Tests.Sdk
 			Assert.Empty (utility.Buffer);
 			Assert.Equal ("OK", utility.Status.Name ());
 		}
+	
+		[Fact]
+		public void LegacyClientCarriesRequestsAndExtractsResults ()
+		{
+			var data = SdkCommand.Payment (1250, "EUR");
+			var request = EU.SellaBex.Smartpos.Sdk.Client.LegacyClient.PaymentIntent (data);
+			Assert.Equal (data, GsonLibraryWrapper.Instance.FromJsonString (request.GetStringExtra ("eu.zennoto.lab.smartpos.sdk.PAYMENT_DATA_EXTRA"), Java.Lang.Class.FromType (typeof (PaymentData))));
+			var answer = SdkCommand.Answer<PaymentResult> (data);
+			var intent = new Android.Content.Intent ().PutExtra ("eu.zennoto.lab.smartpos.sdk.PAYMENT_RESULT_EXTRA", answer.ToJson ());
+			Assert.Equal (answer, EU.SellaBex.Smartpos.Sdk.Client.LegacyClient.ExtractPaymentResult (intent, -1, data));
+			Assert.Equal (PaymentStatus.NoResult, EU.SellaBex.Smartpos.Sdk.Client.LegacyClient.ExtractPaymentResult (new Android.Content.Intent (), 0, data).Status);
+			var status = new Android.Content.Intent ().PutExtra ("eu.zennoto.lab.smartpos.sdk.TRANSACTION_STATUS_RESULT", answer.ToJson ());
+			Assert.IsType<PaymentResult> (EU.SellaBex.Smartpos.Sdk.Client.LegacyClient.ExtractStatusResult (status, -1));
+		}
 	}
 }
