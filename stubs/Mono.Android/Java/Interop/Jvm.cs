@@ -27,6 +27,15 @@ namespace Java.Interop
 		public string Signature { get; }
 	}
 
+	/// <summary>
+	/// A generic stand-in (the terminal device's): the Jvm hands it every method of its Java class that it
+	/// declares no C# member for, as Serve (target null for a static method).
+	/// </summary>
+	public interface IJavaMembers
+	{
+		static abstract object Serve (object target, string javaClass, string name, string sig, object[] args);
+	}
+
 	/// <summary>A Java object that has no C# stand-in of its own: its class name and its fields.</summary>
 	public class JObject
 	{
@@ -369,6 +378,8 @@ namespace Java.Interop
 				if (target != null && name == "hashCode" && args.Length == 0) return target.GetHashCode ();
 				if (target != null && name == "equals" && args.Length == 1) return Equals (target, args [0]);
 				if (target != null && name == "getClass" && args.Length == 0) return FindClass (ClassNameOf (target));
+				if (typeof (IJavaMembers).IsAssignableFrom (type))
+					return Call (() => type.GetMethod ("Serve", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).Invoke (null, new [] { target, javaClass, name, sig, args }));
 				throw new Java.Lang.NoSuchMethodError (javaClass + "." + name + sig);
 			}
 			return Call (() => m.Invoke (target, Convert (m.GetParameters (), args)));
