@@ -281,15 +281,20 @@ namespace Start
 		}
 
 		// ---- barcodes: encode the text, draw it, read the drawing back
-		internal static Com.Google.Zxing2.BarcodeFormat Format (string name) =>
+		public static Com.Google.Zxing2.BarcodeFormat Format (string name) =>
 			Java.Lang.Object.GetObject<Com.Google.Zxing2.BarcodeFormat> (new Java.Interop.JniPeerMembers ("com/google/zxing2/BarcodeFormat", typeof (Com.Google.Zxing2.BarcodeFormat))
-				.StaticFields.GetObjectValue (name + ".Lcom/google/zxing2/BarcodeFormat;").Handle, JniHandleOwnership.TransferLocalRef)
-				?? throw new ArgumentException ("no barcode format " + name);
+				.StaticFields.GetObjectValue (name + ".Lcom/google/zxing2/BarcodeFormat;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		static unsafe string Barcodes (string text, string format)
+		static string Barcodes (string text, string format)
 		{
 			var matrix = new Com.Google.Zxing2.MultiFormatWriter ().Encode (text, Format (format), 200, 200);
 			var bitmap = new CtPrint ().EncodeToBitmap (text, Format (format), 200, 200);
+			return $"encoded {format} into a bit matrix {matrix != null}, drawn {bitmap.Width}x{bitmap.Height}, decoded \"{Read (bitmap)}\"";
+		}
+
+		/// <summary>Reads the barcode in a bitmap with the zxing reader (its ARGB pixels as an RGBLuminanceSource).</summary>
+		public static unsafe Com.Google.Zxing2.Result Read (Android.Graphics.Bitmap bitmap)
+		{
 			int w = bitmap.Width, h = bitmap.Height;
 			var pixels = new int [w * h];
 			bitmap.GetPixels (pixels, 0, w, 0, 0, w, h);
@@ -300,8 +305,7 @@ namespace Start
 			var binarizer = JNIEnv.StartCreateInstance ("com/google/zxing2/common/HybridBinarizer", "(Lcom/google/zxing2/LuminanceSource;)V", p);
 			p [0] = new JValue (binarizer);
 			var image = Java.Lang.Object.GetObject<Com.Google.Zxing2.BinaryBitmap> (JNIEnv.StartCreateInstance ("com/google/zxing2/BinaryBitmap", "(Lcom/google/zxing2/Binarizer;)V", p), JniHandleOwnership.TransferLocalRef);
-			var read = new Com.Google.Zxing2.MultiFormatReader ().Decode (image);
-			return $"encoded {format} into a bit matrix {matrix != null}, drawn {w}x{h}, decoded \"{read}\"";
+			return new Com.Google.Zxing2.MultiFormatReader ().Decode (image);
 		}
 	}
 }
