@@ -59,16 +59,15 @@ namespace JavaSide.Device
 					listeners.Insert (0, (JObject) a);
 			// Bean members keep their value: setX(v) then getX().
 			var field = name.Length > 3 && (name.StartsWith ("set") || name.StartsWith ("get")) ? char.ToLowerInvariant (name [3]) + name.Substring (4) : null;
-			if (field != null && name [0] == 's' && args.Length == 1 && sig.EndsWith ("V"))
+			if (field != null && name [0] == 's' && args.Length == 1 && sig.EndsWith (")V"))
 				Fields [field] = args [0];
-			else if (field != null && args.Length == 0 && Fields.TryGetValue (field, out var kept))
-				return kept;
+			Func<object> own = field != null && name [0] == 'g' && args.Length == 0 && Fields.TryGetValue (field, out var kept) ? () => kept : null;
 			// An event on a callback service goes on to the callback the app set.
 			if (name.StartsWith ("event") && Listener (name, sig) is JObject l) {
 				Add (Short (ClassName) + "." + name + "(" + Format (args) + ") relayed");
 				return Jvm.CallMethod (l, name, sig, args);
 			}
-			return Answer (this, Short (ClassName), name, sig, args, Own (name, args));
+			return Answer (this, Short (ClassName), name, sig, args, Own (name, args) ?? own);
 		}
 
 		/// <summary>What the device itself does for a call the table does not answer (null: nothing).</summary>
@@ -77,7 +76,7 @@ namespace JavaSide.Device
 		/// <summary>A managed listener or callback stub (not an object of a bound class).</summary>
 		static bool IsListener (object a) => a is JObject o && o.Peer != null && o.Peer.GetType ().GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw != true;
 
-		protected static object Answer (Device target, string cls, string name, string sig, object[] args, Func<object> own = null)
+		static object Answer (Device target, string cls, string name, string sig, object[] args, Func<object> own = null)
 		{
 			var key = cls + "." + name;
 			int line = Add (key + "(" + Format (args) + ")");
