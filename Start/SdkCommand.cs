@@ -131,8 +131,8 @@ namespace Start
 			}
 			utility.Print (true, Android.App.Application.Context);
 			Console.WriteLine ("status: " + utility.Status);
-			lock (JavaSide.Device.CtPrint.Printed)
-				Console.WriteLine (JavaSide.Device.CtPrint.Printed.Last ());
+			lock (JavaSide.Device.CtPrint.Pages)
+				Console.WriteLine (JavaSide.Device.CtPrint.Pages.Last ());
 			return 0;
 		}
 	}

@@ -68,23 +68,23 @@ namespace JavaSide.PaymentSdk.Printing
 	public sealed class DefaultPrinter : JObject
 	{
 		public static readonly JObject Companion = new JObject ("eu/zennoto/lab/smartpos/sdk/utility/printer/DefaultPrinter$Companion");
-		readonly CtPrint device = new CtPrint ();
+		readonly JavaSide.Device.CtPrint device = new JavaSide.Device.CtPrint ();
 		public DefaultPrinter () { }
 		public void print (List<object> pages, long wait, object context)
 		{
 			foreach (Page page in pages) {
 				var lines = page.lines.Cast<Line> ().ToList ();
-				device.initPage (lines.Sum (l => l.lineHeight * l.Rows ().Count ()));
+				Jvm.CallMethod (device, "initPage", "(I)V", lines.Sum (l => l.lineHeight * l.Rows ().Count ()));
 				int y = 0;
 				foreach (var line in lines)
 					foreach (var row in line.Rows ()) {
-						device.drawText (0, y, row, line.fontSize, PrinterKt.isBold (line), 1f, PrinterKt.isItalic (line), PrinterKt.isUnderlined (line));
+						Jvm.CallMethod (device, "drawText", "(IILjava/lang/String;IZFZZ)V", 0, y, row, line.fontSize, PrinterKt.isBold (line), 1f, PrinterKt.isItalic (line), PrinterKt.isUnderlined (line));
 						y += line.lineHeight;
 					}
-				device.printPage ();
+				Jvm.CallMethod (device, "printPage", "()V");
 			}
 		}
-		public Status status () => Status.Companion.fromCode (device.status ());
+		public Status status () => Status.Companion.fromCode ((int) Jvm.CallMethod (device, "status", "()I"));
 		public void free (long wait, object context) { }
 	}
 

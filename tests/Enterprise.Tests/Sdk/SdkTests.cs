@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Enterprise.Tests.Sdk
 {
+	[Collection ("device")]
 	public class SdkTests
 	{
 		static readonly Android.Content.Context App = Android.App.Application.Context;
@@ -68,7 +69,7 @@ namespace Enterprise.Tests.Sdk
 			Assert.DoesNotContain ("MERCHANT COPY", payment.GetCustomerPaymentSlip (false));
 			Assert.Contains ("no refund slip", Assert.ThrowsAny<Java.Lang.RuntimeException> (() => payment.GetMerchantRefundSlip (true)).Message);
 			payment.PrintMerchantPaymentSlip (false);
-			lock (CtPrint.Printed) Assert.Contains ("Status                     PAYED", CtPrint.Printed.Last ());
+			lock (CtPrint.Pages) Assert.Contains ("Status                     PAYED", CtPrint.Pages.Last ());
 
 			var refundData = new RefundData.Builder ().AddUuid (Java.Util.UUID.RandomUUID ()).AddAmount (500).AddCurrency ("EUR").AddMethod (TargetMethod.Card).Build ();
 			var refund = SlipPrinter.Companion.GetInstance (SdkCommand.Answer<IResultPayload> (refundData), App, false, Java.Util.Locale.Us, utility);
@@ -93,9 +94,9 @@ namespace Enterprise.Tests.Sdk
 			Assert.DoesNotContain ("COPY", receipts.GetCustomerReceipt (result, false));
 			Assert.Contains ("DUPLICATE", receipts.GetCustomerReceiptAsList (result, true).First (r => r.Contains ("DUPLICATE")));
 			int printed;
-			lock (CtPrint.Printed) printed = CtPrint.Printed.Count;
+			lock (CtPrint.Pages) printed = CtPrint.Pages.Count;
 			receipts.PrintCustomerReceipt (result, false, SlipPrinterUtility.SlipFlag.DigitalCopyOnly);
-			lock (CtPrint.Printed) Assert.Equal (printed, CtPrint.Printed.Count);
+			lock (CtPrint.Pages) Assert.Equal (printed, CtPrint.Pages.Count);
 		}
 
 		[Fact]
@@ -128,7 +129,7 @@ namespace Enterprise.Tests.Sdk
 			var utility = PrinterUtility.Get (new DefaultPrinter ());
 			utility.AddPage (SdkCommand.Page (new [] { "Hello", "Total|1.00" }));
 			utility.Print (true, App);
-			lock (CtPrint.Printed) Assert.Equal ("Hello\nTotal                       1.00", CtPrint.Printed.Last ());
+			lock (CtPrint.Pages) Assert.Equal ("Hello\nTotal                       1.00", CtPrint.Pages.Last ());
 			Assert.Empty (utility.Buffer);
 			Assert.Equal ("OK", utility.Status.Name ());
 		}
