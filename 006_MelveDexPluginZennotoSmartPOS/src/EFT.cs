@@ -218,7 +218,7 @@ namespace MelveDex.Plugin.Zennoto.SmartPOS
 				{
 					var result = LegacyClient.ExtractStatusResult(intent, response.ResultCode);
 
-					PluginLogger.Log(LoggingLevel.Debug, "ITransactionPayload: " + result.ToString());
+					PluginLogger.Log(LoggingLevel.Debug, "ITransactionPayload: " + result?.ToString());
 
 					if (result != null)
 					{

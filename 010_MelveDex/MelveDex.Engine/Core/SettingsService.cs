@@ -38,6 +38,21 @@ namespace MelveDex.Core
 				&& Convert.ToBoolean(setting.Value, CultureInfo.InvariantCulture);
 		}
 
+		/// <summary>
+		/// Sets the value of a setting added before, when it is not read-only and its VerifyValue
+		/// (if any) accepts the value; false otherwise, leaving the setting as it was.
+		/// </summary>
+		public bool SetValue(SettingType settingType, object value)
+		{
+			if (!settings.TryGetValue(settingType, out Setting setting) || setting.IsReadOnly || setting.VerifyValue?.Invoke(value) == false)
+			{
+				return false;
+			}
+
+			setting.Value = value;
+			return true;
+		}
+
 		public static bool ValidateDate(object value)
 		{
 			return value is DateTime

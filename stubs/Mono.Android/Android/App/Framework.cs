@@ -177,6 +177,11 @@ namespace Android.Util
 		public static int W (string tag, string msg) => Write ("W", tag, msg);
 		public static int E (string tag, string msg) => Write ("E", tag, msg);
 		public static int Wtf (string tag, string msg) => Write ("A", tag, msg);
+		public static int Verbose (string tag, string msg) => V (tag, msg);
+		public static int Debug (string tag, string msg) => D (tag, msg);
+		public static int Info (string tag, string msg) => I (tag, msg);
+		public static int Warn (string tag, string msg) => W (tag, msg);
+		public static int Error (string tag, string msg) => E (tag, msg);
 	}
 
 	/// <summary>The Java side of android.util.Log.</summary>
