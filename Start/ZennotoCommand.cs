@@ -39,8 +39,9 @@ namespace Start
 		public static int Run (string[] args)
 		{
 			var job = args.Length > 0 ? args [0] : "";
-			var settings = args.Where (a => a.Contains ('=')).ToArray ();
-			var rest = args.Skip (1).Where (a => !a.Contains ('=')).ToArray ();
+			bool Setting (string a) => a.StartsWith ("print=") || a.StartsWith ("signature=");
+			var settings = args.Where (Setting).ToArray ();
+			var rest = args.Skip (1).Where (a => !Setting (a)).ToArray ();
 			var events = new List<ConnectionStatus> ();
 			try {
 				switch (job) {

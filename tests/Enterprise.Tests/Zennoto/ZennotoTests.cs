@@ -12,6 +12,11 @@ using Xunit;
 
 namespace Enterprise.Tests.Zennoto
 {
+	/// <summary>The plug-in logs to logcat, which other tests read: these run on their own.</summary>
+	[CollectionDefinition ("Zennoto", DisableParallelization = true)]
+	public class ZennotoCollection { }
+
+	[Collection ("Zennoto")]
 	public class ZennotoTests
 	{
 		const string Sdk = "eu.zennoto.lab.smartpos.sdk.";
