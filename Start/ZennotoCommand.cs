@@ -66,10 +66,10 @@ namespace Start
 					Show (eam, job, rest);
 					return 0;
 				case "print":
-					var printed = CtPrint.Printed.Count;
+					var printed = CtPrint.Pages.Count;
 					var lines = rest.Select (Line).ToList ();
 					Console.WriteLine ("PrintAsync: " + Plugin ("start", new LogService (), events, settings).GetPrinterService ().PrintAsync (lines).Result);
-					Console.WriteLine ("Printed:\n" + string.Join ("\n", CtPrint.Printed.Skip (printed)));
+					Console.WriteLine ("Printed:\n" + string.Join ("\n", CtPrint.Pages.Skip (printed)));
 					return 0;
 				}
 			} catch (EFTException e) {
@@ -84,7 +84,7 @@ namespace Start
 		/// <summary>Runs the job (purchase, refund, void with AMOUNT TAX CURRENCY [OUTCOME]; last) and prints the response.</summary>
 		static void Show (EAManagement eam, string job, string[] a)
 		{
-			var printed = CtPrint.Printed.Count;
+			var printed = CtPrint.Pages.Count;
 			var (type, r) = job == "last" ? Transaction (eam, "last", 0, 0, CurrencyCode.NoCurrency)
 				: Transaction (eam, job, Amount (a [0]), Amount (a [1]), Enum.Parse<CurrencyCode> (a [2], true), a.Length > 3 ? a [3] : "approved");
 			Console.WriteLine ($"{job}: response type {type}\n{r}");
@@ -92,7 +92,7 @@ namespace Start
 				Console.WriteLine ($"Card: {r.CardDetails.CardNumber} {r.CardDetails.CardExpiryDate} {r.CardDetails.CardIssuer}");
 			foreach (var receipt in new [] { r.CustomerReceipt, r.MerchantReceipt }.Where (x => x != null))
 				Console.WriteLine (receipt.ReceiptType + " receipt:\n" + string.Join ("\n", receipt.Lines.Select (l => l.Line)));
-			Console.WriteLine ("Printed:\n" + string.Join ("\n---\n", CtPrint.Printed.Skip (printed)) + "\n");
+			Console.WriteLine ("Printed:\n" + string.Join ("\n---\n", CtPrint.Pages.Skip (printed)) + "\n");
 		}
 
 		static decimal Amount (string text) => decimal.Parse (text, CultureInfo.InvariantCulture);

@@ -30,9 +30,9 @@ namespace Enterprise.Tests.SdkUtility
 		public void LogBuildsItsMessageThroughTheCallersFunction ()
 		{
 			Log.Instance.W ("Tag", new Java.Lang.IllegalStateException ("broken"), new Function1 (e => "failed: " + e));
-			Assert.Contains ("W/Tag: failed: java.lang.IllegalStateException: broken", Android.Util.Log.Logcat.Last ());
+			lock (Android.Util.Log.Logcat) Assert.Contains (Android.Util.Log.Logcat, l => l.StartsWith ("W/Tag: failed: java.lang.IllegalStateException: broken"));
 			Assert.True (Log.Instance.I ("Tag", new Function0 (() => "hello")) > 0);
-			Assert.Contains ("I/Tag: hello", Android.Util.Log.Logcat);
+			lock (Android.Util.Log.Logcat) Assert.Contains ("I/Tag: hello", Android.Util.Log.Logcat);
 		}
 
 		[Fact]

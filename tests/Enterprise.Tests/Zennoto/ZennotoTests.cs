@@ -22,7 +22,7 @@ namespace Enterprise.Tests.Zennoto
 		const string Sdk = "eu.zennoto.lab.smartpos.sdk.";
 		static EAManagement Plugin (params string[] settings) => ZennotoCommand.Plugin ("test", new ZennotoCommand.LogService (), new List<ConnectionStatus> (), settings);
 		static string Text (Receipt r) => string.Join ("\n", r.Lines.Select (l => l.Line));
-		static bool WasPrinted (params string[] texts) { lock (CtPrint.Printed) return CtPrint.Printed.Any (p => texts.All (p.Contains)); }
+		static bool WasPrinted (params string[] texts) { lock (JavaSide.Device.CtPrint.Pages) return JavaSide.Device.CtPrint.Pages.Any (p => texts.All (p.Contains)); }
 		static string Slip (TransactionResponse r) => r.Ids.EFTTransactionId.Substring (0, 32);
 
 		[Fact]
