@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using Java.Interop;
 using Android.Runtime;
 using Android.Content;
+using Android.Graphics;
 using Java.Lang;
 using EU.SellaBex.Smartpos.Sdk.Payload;
 namespace EU.SellaBex.Smartpos.Sdk.Utility.Printer {
