@@ -81,9 +81,8 @@ namespace Android.Runtime
 
 	public static class ResourceIdManager
 	{
-		static bool done;
 		/// <summary>Resource ids are the ones compiled in: there is no app's R class to copy them from.</summary>
-		public static void UpdateIdValues () { done = true; }
+		public static void UpdateIdValues () { }
 	}
 
 	public static unsafe class JNIEnv
@@ -100,7 +99,7 @@ namespace Android.Runtime
 		{
 			var s = Jvm.Target (value);
 			Release (value, transfer);
-			return s == null ? null : (string) s is string str ? str : s.ToString ();
+			return (string) s;
 		}
 
 		static void Release (IntPtr value, JniHandleOwnership transfer)

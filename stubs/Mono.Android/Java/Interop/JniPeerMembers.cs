@@ -107,6 +107,8 @@ namespace Java.Interop
 
 		internal static string Name (string encodedMember) => encodedMember.Substring (0, encodedMember.IndexOf ('.'));
 		internal static string Signature (string encodedMember) => encodedMember.Substring (encodedMember.IndexOf ('.') + 1);
+		/// <summary>A Java-side value as the managed type a call or field read expects (a Java byte read as sbyte).</summary>
+		internal static T As<T> (object value) => value is T t ? t : (T) System.Convert.ChangeType (value is byte b && typeof (T) == typeof (sbyte) ? (object) (sbyte) b : value, typeof (T));
 		internal static JniObjectReference Ref (object target) => new JniObjectReference (Jvm.NewRef (target), JniObjectReferenceType.Local);
 	}
 
@@ -140,39 +142,37 @@ namespace Java.Interop
 		// A virtual call from a managed subclass goes to this class's own implementation, as on Android.
 		bool Virtual (IJavaPeerable self) => self.GetType () == members.ManagedPeerType;
 
-		static T As<T> (object value) => value is T t ? t : (T) System.Convert.ChangeType (value, typeof (T));
-
 		public void InvokeAbstractVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Invoke (m, self, p, true);
-		public bool InvokeAbstractBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<bool> (Invoke (m, self, p, true));
-		public sbyte InvokeAbstractSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<sbyte> (Invoke (m, self, p, true));
-		public char InvokeAbstractCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<char> (Invoke (m, self, p, true));
-		public short InvokeAbstractInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<short> (Invoke (m, self, p, true));
-		public int InvokeAbstractInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<int> (Invoke (m, self, p, true));
-		public long InvokeAbstractInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<long> (Invoke (m, self, p, true));
-		public float InvokeAbstractSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<float> (Invoke (m, self, p, true));
-		public double InvokeAbstractDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<double> (Invoke (m, self, p, true));
+		public bool InvokeAbstractBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<bool> (Invoke (m, self, p, true));
+		public sbyte InvokeAbstractSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<sbyte> (Invoke (m, self, p, true));
+		public char InvokeAbstractCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<char> (Invoke (m, self, p, true));
+		public short InvokeAbstractInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<short> (Invoke (m, self, p, true));
+		public int InvokeAbstractInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<int> (Invoke (m, self, p, true));
+		public long InvokeAbstractInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<long> (Invoke (m, self, p, true));
+		public float InvokeAbstractSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<float> (Invoke (m, self, p, true));
+		public double InvokeAbstractDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<double> (Invoke (m, self, p, true));
 		public JniObjectReference InvokeAbstractObjectMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.Ref (Invoke (m, self, p, true));
 
 		public void InvokeVirtualVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Invoke (m, self, p, Virtual (self));
-		public bool InvokeVirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<bool> (Invoke (m, self, p, Virtual (self)));
-		public sbyte InvokeVirtualSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<sbyte> (Invoke (m, self, p, Virtual (self)));
-		public char InvokeVirtualCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<char> (Invoke (m, self, p, Virtual (self)));
-		public short InvokeVirtualInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<short> (Invoke (m, self, p, Virtual (self)));
-		public int InvokeVirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<int> (Invoke (m, self, p, Virtual (self)));
-		public long InvokeVirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<long> (Invoke (m, self, p, Virtual (self)));
-		public float InvokeVirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<float> (Invoke (m, self, p, Virtual (self)));
-		public double InvokeVirtualDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<double> (Invoke (m, self, p, Virtual (self)));
+		public bool InvokeVirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<bool> (Invoke (m, self, p, Virtual (self)));
+		public sbyte InvokeVirtualSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<sbyte> (Invoke (m, self, p, Virtual (self)));
+		public char InvokeVirtualCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<char> (Invoke (m, self, p, Virtual (self)));
+		public short InvokeVirtualInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<short> (Invoke (m, self, p, Virtual (self)));
+		public int InvokeVirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<int> (Invoke (m, self, p, Virtual (self)));
+		public long InvokeVirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<long> (Invoke (m, self, p, Virtual (self)));
+		public float InvokeVirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<float> (Invoke (m, self, p, Virtual (self)));
+		public double InvokeVirtualDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<double> (Invoke (m, self, p, Virtual (self)));
 		public JniObjectReference InvokeVirtualObjectMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.Ref (Invoke (m, self, p, Virtual (self)));
 
 		public void InvokeNonvirtualVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Invoke (m, self, p, false);
-		public bool InvokeNonvirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<bool> (Invoke (m, self, p, false));
-		public sbyte InvokeNonvirtualSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<sbyte> (Invoke (m, self, p, false));
-		public char InvokeNonvirtualCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<char> (Invoke (m, self, p, false));
-		public short InvokeNonvirtualInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<short> (Invoke (m, self, p, false));
-		public int InvokeNonvirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<int> (Invoke (m, self, p, false));
-		public long InvokeNonvirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => As<long> (Invoke (m, self, p, false));
-		public float InvokeNonvirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<float> (Invoke (m, self, p, false));
-		public double InvokeNonvirtualDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => As<double> (Invoke (m, self, p, false));
+		public bool InvokeNonvirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<bool> (Invoke (m, self, p, false));
+		public sbyte InvokeNonvirtualSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<sbyte> (Invoke (m, self, p, false));
+		public char InvokeNonvirtualCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<char> (Invoke (m, self, p, false));
+		public short InvokeNonvirtualInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<short> (Invoke (m, self, p, false));
+		public int InvokeNonvirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<int> (Invoke (m, self, p, false));
+		public long InvokeNonvirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<long> (Invoke (m, self, p, false));
+		public float InvokeNonvirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<float> (Invoke (m, self, p, false));
+		public double InvokeNonvirtualDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.As<double> (Invoke (m, self, p, false));
 		public JniObjectReference InvokeNonvirtualObjectMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JniPeerMembers.Ref (Invoke (m, self, p, false));
 	}
 
@@ -187,17 +187,15 @@ namespace Java.Interop
 			return Jvm.CallStatic (members.JniPeerTypeName, JniPeerMembers.Name (encodedMember), sig, JniArgumentValue.Decode (sig, parameters));
 		}
 
-		static T As<T> (object value) => value is T t ? t : (T) System.Convert.ChangeType (value, typeof (T));
-
 		public void InvokeVoidMethod (string m, JniArgumentValue* p) => Invoke (m, p);
-		public bool InvokeBooleanMethod (string m, JniArgumentValue* p) => As<bool> (Invoke (m, p));
-		public sbyte InvokeSByteMethod (string m, JniArgumentValue* p) => As<sbyte> (Invoke (m, p));
-		public char InvokeCharMethod (string m, JniArgumentValue* p) => As<char> (Invoke (m, p));
-		public short InvokeInt16Method (string m, JniArgumentValue* p) => As<short> (Invoke (m, p));
-		public int InvokeInt32Method (string m, JniArgumentValue* p) => As<int> (Invoke (m, p));
-		public long InvokeInt64Method (string m, JniArgumentValue* p) => As<long> (Invoke (m, p));
-		public float InvokeSingleMethod (string m, JniArgumentValue* p) => As<float> (Invoke (m, p));
-		public double InvokeDoubleMethod (string m, JniArgumentValue* p) => As<double> (Invoke (m, p));
+		public bool InvokeBooleanMethod (string m, JniArgumentValue* p) => JniPeerMembers.As<bool> (Invoke (m, p));
+		public sbyte InvokeSByteMethod (string m, JniArgumentValue* p) => JniPeerMembers.As<sbyte> (Invoke (m, p));
+		public char InvokeCharMethod (string m, JniArgumentValue* p) => JniPeerMembers.As<char> (Invoke (m, p));
+		public short InvokeInt16Method (string m, JniArgumentValue* p) => JniPeerMembers.As<short> (Invoke (m, p));
+		public int InvokeInt32Method (string m, JniArgumentValue* p) => JniPeerMembers.As<int> (Invoke (m, p));
+		public long InvokeInt64Method (string m, JniArgumentValue* p) => JniPeerMembers.As<long> (Invoke (m, p));
+		public float InvokeSingleMethod (string m, JniArgumentValue* p) => JniPeerMembers.As<float> (Invoke (m, p));
+		public double InvokeDoubleMethod (string m, JniArgumentValue* p) => JniPeerMembers.As<double> (Invoke (m, p));
 		public JniObjectReference InvokeObjectMethod (string m, JniArgumentValue* p) => JniPeerMembers.Ref (Invoke (m, p));
 	}
 
@@ -224,16 +222,14 @@ namespace Java.Interop
 			return null;
 		}
 
-		static T As<T> (object value) => value is T t ? t : (T) System.Convert.ChangeType (value is byte b && typeof (T) == typeof (sbyte) ? (object) (sbyte) b : value, typeof (T));
-
-		public bool GetBooleanValue (string m, IJavaPeerable self) => As<bool> (Get (m, self));
-		public sbyte GetSByteValue (string m, IJavaPeerable self) => As<sbyte> (Get (m, self));
-		public char GetCharValue (string m, IJavaPeerable self) => As<char> (Get (m, self));
-		public short GetInt16Value (string m, IJavaPeerable self) => As<short> (Get (m, self));
-		public int GetInt32Value (string m, IJavaPeerable self) => As<int> (Get (m, self));
-		public long GetInt64Value (string m, IJavaPeerable self) => As<long> (Get (m, self));
-		public float GetSingleValue (string m, IJavaPeerable self) => As<float> (Get (m, self));
-		public double GetDoubleValue (string m, IJavaPeerable self) => As<double> (Get (m, self));
+		public bool GetBooleanValue (string m, IJavaPeerable self) => JniPeerMembers.As<bool> (Get (m, self));
+		public sbyte GetSByteValue (string m, IJavaPeerable self) => JniPeerMembers.As<sbyte> (Get (m, self));
+		public char GetCharValue (string m, IJavaPeerable self) => JniPeerMembers.As<char> (Get (m, self));
+		public short GetInt16Value (string m, IJavaPeerable self) => JniPeerMembers.As<short> (Get (m, self));
+		public int GetInt32Value (string m, IJavaPeerable self) => JniPeerMembers.As<int> (Get (m, self));
+		public long GetInt64Value (string m, IJavaPeerable self) => JniPeerMembers.As<long> (Get (m, self));
+		public float GetSingleValue (string m, IJavaPeerable self) => JniPeerMembers.As<float> (Get (m, self));
+		public double GetDoubleValue (string m, IJavaPeerable self) => JniPeerMembers.As<double> (Get (m, self));
 		public JniObjectReference GetObjectValue (string m, IJavaPeerable self) => JniPeerMembers.Ref (Get (m, self));
 
 		public void SetValue (string m, IJavaPeerable self, bool value) => Set (m, self, value);
@@ -255,13 +251,11 @@ namespace Java.Interop
 		object Get (string encodedMember) => Jvm.GetField (null, members.JniPeerTypeName, JniPeerMembers.Name (encodedMember)) ?? JniInstanceFields.Default (JniPeerMembers.Signature (encodedMember));
 		void Set (string encodedMember, object value) => Jvm.SetField (null, members.JniPeerTypeName, JniPeerMembers.Name (encodedMember), value);
 
-		static T As<T> (object value) => value is T t ? t : (T) System.Convert.ChangeType (value, typeof (T));
-
-		public bool GetBooleanValue (string m) => As<bool> (Get (m));
-		public sbyte GetSByteValue (string m) => As<sbyte> (Get (m));
-		public int GetInt32Value (string m) => As<int> (Get (m));
-		public long GetInt64Value (string m) => As<long> (Get (m));
-		public double GetDoubleValue (string m) => As<double> (Get (m));
+		public bool GetBooleanValue (string m) => JniPeerMembers.As<bool> (Get (m));
+		public sbyte GetSByteValue (string m) => JniPeerMembers.As<sbyte> (Get (m));
+		public int GetInt32Value (string m) => JniPeerMembers.As<int> (Get (m));
+		public long GetInt64Value (string m) => JniPeerMembers.As<long> (Get (m));
+		public double GetDoubleValue (string m) => JniPeerMembers.As<double> (Get (m));
 		public JniObjectReference GetObjectValue (string m) => JniPeerMembers.Ref (Get (m));
 		public void SetValue (string m, int value) => Set (m, value);
 		public void SetValue (string m, bool value) => Set (m, value);
