@@ -20,8 +20,9 @@ namespace Start
 		{
 			D.Reset ();
 			var job = args.Length > 0 ? args [0] : "";
-			var rest = args.Skip (1).Where (a => !a.Contains ('=')).ToArray ();
-			foreach (var a in args.Where (a => a.Contains ('=')))
+			static bool IsAnswer (string a) => a.Split ('=') [0].Contains ('.') && a.Contains ('=');
+			var rest = args.Skip (1).Where (a => !IsAnswer (a)).ToArray ();
+			foreach (var a in args.Where (IsAnswer))
 				D.Answers [a.Split ('=') [0]] = int.Parse (a.Split ('=') [1]);
 			string Arg (int i, string fallback) => rest.Length > i ? rest [i] : fallback;
 			string result;
