@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Hints;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Items;
@@ -126,11 +127,15 @@ namespace Enterprise.Tests.Data
 		[Theory]
 		[InlineData (0.5, 2)]
 		[InlineData (2.0, 1)]
-		public void DeleteOldLogs_RunsOnlyWhenTheLastCleanupIsADayOld (double lastCleanupDaysAgo, int left)
+		[InlineData (null, 1)]
+		public void DeleteOldLogs_RunsOnlyWhenTheLastCleanupIsADayOld (double? lastCleanupDaysAgo, int left)
 		{
 			logs.Save (NewLog (LogLevel.Info, LogType.Payment, "new"));
 			logs.Save (NewLog (LogLevel.Info, LogType.Payment, "old", 4));
-			CrossSettings.Current.AddOrUpdateValue ("LastDeleteLogsSettingsKey2", DateTime.Now.AddDays (-lastCleanupDaysAgo).ToString (CultureInfo.InvariantCulture));
+			if (lastCleanupDaysAgo == null) // as on a fresh install, no cleanup has ever been stored
+				((Dictionary<string, string>) CrossSettings.Current.GetType ().GetField ("values", BindingFlags.NonPublic | BindingFlags.Instance).GetValue (CrossSettings.Current)).Remove ("LastDeleteLogsSettingsKey2");
+			else
+				CrossSettings.Current.AddOrUpdateValue ("LastDeleteLogsSettingsKey2", DateTime.Now.AddDays (-lastCleanupDaysAgo.Value).ToString (CultureInfo.InvariantCulture));
 			logs.DeleteOldLogs ();
 			Assert.Equal (left, Query ("select * from LOGTABLE").Count);
 			if (left == 1)

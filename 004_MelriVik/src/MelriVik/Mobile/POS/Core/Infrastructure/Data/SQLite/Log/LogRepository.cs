@@ -75,10 +75,10 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Log
         /// </summary>
         public void DeleteOldLogs()
         {
-            // Cleanup runs at most once per day. With no stored value the default is now, which is
-            // not a day old, so the first call only skips; the key is written only after a
+            // Cleanup runs at most once per day. With no stored value the default is the minimum
+            // date, so the first call cleans up; the key is written only after a
             // successful cleanup.
-            if (Convert.ToDateTime(CrossSettings.Current.GetValueOrDefault(LastDeleteLogsSettingsKey, DateTime.Now.ToString(CultureInfo.InvariantCulture)), CultureInfo.InvariantCulture) <= DateTime.Now.AddDays(-1))
+            if (Convert.ToDateTime(CrossSettings.Current.GetValueOrDefault(LastDeleteLogsSettingsKey, DateTime.MinValue.ToString(CultureInfo.InvariantCulture)), CultureInfo.InvariantCulture) <= DateTime.Now.AddDays(-1))
             {
                 try
                 {
