@@ -4,7 +4,7 @@ namespace Android.Ctsettings.Network
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.ctsettings.network']/interface[@name='INetworkSetting']"
 	[Register ("android/ctsettings/network/INetworkSetting", "", "Android.Ctsettings.Network.INetworkSettingInvoker")]
-	public interface INetworkSetting : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	public partial interface INetworkSetting : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.ctsettings.network']/interface[@name='INetworkSetting']/method[@name='getAvailableNetworkList' and count(parameter)=0]"
 		string? AvailableNetworkList { [Register ("getAvailableNetworkList", "()Ljava/lang/String;", "GetGetAvailableNetworkListHandler:Android.Ctsettings.Network.INetworkSettingInvoker, MitaNex")] get; }
