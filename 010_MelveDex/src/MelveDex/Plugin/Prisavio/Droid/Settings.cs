@@ -45,7 +45,7 @@ namespace MelveDex.Plugin.Prisavio.Droid
             });
 
             settingsService.AddSetting(new Setting(SettingType.IntegratorId, "Integrator Id", "<INTEGRATOR_ID>", DataType.String, SettingsService.ValidateString, true, false, false));
-            settingsService.AddSetting(new Setting(SettingType.CREDENTIALS, "Credentials", "<CREDENTIALS>", DataType.String, SettingsService.ValidateString, true, false, false));
+            settingsService.AddSetting(new Setting(SettingType.CREDENTIALS, "Credentials", "<CREDENTIALS>", DataType.String, SettingsService.ValidateString, true, true, false));
             settingsService.AddSetting(new Setting(SettingType.MERCHANT, "Merchant", "MerchantName", DataType.String, SettingsService.ValidateString, true, false, false));
             // Default receipt width of 40 characters, checked as an integer.
             settingsService.AddSetting(new Setting(SettingType.RECEIPT_WIDTH, "Receipt Width", 40, DataType.Integer, SettingsService.ValidateInt, true, false, false));
