@@ -1,5 +1,5 @@
 // Stand-in for the terminal device's Java class IXTAREX/emv/EMVGetPINFuncPara, a plain holder of the PIN
-// entry fields (kept per object by the Jvm stand-in). The rest of the device's Java side comes with issue 9.
+// entry fields (kept per object by the Jvm stand-in).
 using Java.Interop;
 
 namespace JavaSide.Device
