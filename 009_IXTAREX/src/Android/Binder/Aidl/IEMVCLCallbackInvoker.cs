@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace Android.Binder.Aidl
 {
-#if IEMVCLCALLBACK_REPEAT // repeats the fuller IEMVCLCallback of IEMVCLCallback.2.cs; only the invoker below is built
+#if IEMVCLCALLBACK_REPEAT // repeats the fuller IEMVCLCallback of IEMVCLCallback.cs; only the invoker below is built
     /// <summary>
     /// Contract for the contactless payment callbacks. Every event carries one byte buffer and
     /// returns an int. The buffer can be changed by the receiver and the changes are passed back to
