@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace EU.SellaBex.Smartpos.Sdk.Utility.Printer
 {
-#if SLIPPRINTER_REPEAT // repeats the public ISlipPrinter of EU.SellaBex.Smartpos.Sdk.Utility.Printer.SlipPrinter.cs; only ISlipPrinterInvoker below is built
+#if SLIPPRINTER_REPEAT // repeats the public ISlipPrinter of ISlipPrinter.cs; only ISlipPrinterInvoker below is built
 	// Metadata.xml XPath interface reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/interface[@name='SlipPrinter']"
 	[Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/SlipPrinter", "", "EU.SellaBex.Smartpos.Sdk.Utility.Printer.ISlipPrinterInvoker")]
 	internal partial interface ISlipPrinter : global::Java.Interop.IJavaPeerable {
