@@ -183,7 +183,7 @@ namespace MelveDex.Plugin.Zennoto.SmartPOS
 				{
 					var result = LegacyClient.ExtractPaymentResult(intent, response.ResultCode, paymentData);
 
-					PluginLogger.Log(LoggingLevel.Debug, "PaymentResult: " + result.ToString());
+					PluginLogger.Log(LoggingLevel.Debug, "PaymentResult: " + result?.ToString());
 
 					// If extraction yields null, the empty TransactionResponse created above is
 					// returned.
@@ -204,7 +204,7 @@ namespace MelveDex.Plugin.Zennoto.SmartPOS
 					var refundData = eam.StorageHandler.GetRefundData();
 					var result = LegacyClient.ExtractRefundResult(intent, response.ResultCode, refundData);
 
-					PluginLogger.Log(LoggingLevel.Debug, "RefundResult: " + result.ToString());
+					PluginLogger.Log(LoggingLevel.Debug, "RefundResult: " + result?.ToString());
 
 					if (result != null)
 					{
